@@ -1,0 +1,7 @@
+namespace PRISALIN.Protobuf
+{
+    public class UnknownControllerRejectedOptions
+    {
+        public bool DoNotSendStfu { get; set; }
+    }
+}

@@ -1,0 +1,23 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using sc = global::System.Collections;
+using scg = global::System.Collections.Generic;
+namespace PRISALIN.Valvonia.Proto {
+
+  #region Messages
+  public sealed partial class DbQuery : pb::IMessage<DbQuery> {
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+  }
+
+  #endregion
+  
+}
+
+#endregion Designer generated code

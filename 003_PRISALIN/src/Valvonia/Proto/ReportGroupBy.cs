@@ -1,0 +1,20 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace PRISALIN.Valvonia.Proto {
+
+#region Enums
+public enum ReportGroupBy {
+  [pbr::OriginalName("ReportGroupBy_DEV")] Dev = 0,
+  [pbr::OriginalName("ReportGroupBy_CRED_HOLDER")] CredHolder = 1,
+}
+
+#endregion
+
+}
+
+#endregion Designer generated code

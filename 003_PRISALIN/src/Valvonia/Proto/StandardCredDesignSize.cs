@@ -1,0 +1,19 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
+using scg = global::System.Collections.Generic;
+namespace PRISALIN.Valvonia.Proto {
+
+#region Enums
+public enum StandardCredDesignSize {
+  [pbr::OriginalName("StandardCredDesignSize_CR80")] Cr80 = 0,
+}
+
+#endregion
+
+}
+
+#endregion Designer generated code
