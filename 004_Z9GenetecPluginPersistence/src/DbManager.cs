@@ -112,6 +112,8 @@ namespace Z9Genetec.Plugin.Persistence
             });
             Mapper = new Mapper(config);
 
+            // the static mapper takes one Initialize per process: a second DbManager starts it afresh
+            Mapper.Reset();
             Mapper.Initialize(cfg =>
             {
                 cfg.CreateMap<ModelReportEvent, ReportEvent>();

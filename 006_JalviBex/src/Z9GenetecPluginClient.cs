@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Reflection;
 using Genetec.Sdk.Workspace.Modules;
+using Module = Genetec.Sdk.Workspace.Modules.Module;
 using System.Diagnostics;
 
 namespace JalviBex
