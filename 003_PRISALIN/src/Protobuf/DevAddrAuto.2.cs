@@ -3,7 +3,7 @@ using PRISALIN.Valvonia.Proto;
 
 namespace PRISALIN.Protobuf;
 
-public class DevAddrAuto
+public partial class DevAddrAuto
 {
     public static DevAddrSpace DevAddrToDevAddrSpace(DevAddr a)
     {

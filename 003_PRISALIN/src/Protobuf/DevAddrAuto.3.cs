@@ -16,7 +16,7 @@ namespace PRISALIN.Protobuf
     /// Has no fields, so there is no shared state. Callers use the static method directly and never
     /// need an instance.
     /// </summary>
-    public class DevAddrAuto
+    public partial class DevAddrAuto
     {
         /// <summary>
         /// Finds the platform for address a by matching it against constant case labels. Every

@@ -2,7 +2,7 @@ using PRISALIN.Valvonia.Proto;
 
 namespace PRISALIN.Protobuf
 {
-    public class DevAddrAuto
+    public partial class DevAddrAuto
     {
         public static DevType DevAddrToDevType(DevAddr a)
         {

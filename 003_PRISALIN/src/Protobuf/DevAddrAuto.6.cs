@@ -1,6 +1,6 @@
 namespace PRISALIN.Protobuf
 {
-    public class DevAddrAuto
+    public partial class DevAddrAuto
     {
 		// automated device address definitions
 		public static readonly string Z9ActuatorOut1_address = "0";

@@ -275,14 +275,14 @@ namespace PRISALIN.Protobuf
 				Actuator actuator = strike.ExtActuator = new Actuator();
 				strike.InitRequired(false);
 				strike.Enabled = true;
-				DevAddr strike_devAddr = devAddr_1_20__0;
+				DevAddr strike_devAddr = DevAddr.Z9MdiDdc2ActuatorRelaysADoor;
 				if (doorIndex == 0)
 				{
-					strike_devAddr = devAddr_1_20__0;
+					strike_devAddr = DevAddr.Z9MdiDdc2ActuatorRelaysADoor;
 				}
 				else if (doorIndex == 1)
 				{
-					strike_devAddr = devAddr_1_23__0;
+					strike_devAddr = DevAddr.Z9MdiDdc2ActuatorRelaysBDoor;
 				}
 				strike.Name = strFmtr.DevAddrToDefaultName(strike_devAddr, "Door Strike" + abString);
 				strike.Address = DevAddrAuto.DevAddrToAddress(strike_devAddr);
@@ -309,14 +309,14 @@ namespace PRISALIN.Protobuf
 				Actuator actuatorRelay1_actuator = actuator;
 				actuatorRelay1.InitRequired(false);
 				actuatorRelay1.Enabled = true;
-				DevAddr actuatorRelay1_devAddr = devAddr_1_22__0;
+				DevAddr actuatorRelay1_devAddr = DevAddr.Z9MdiDdc2ActuatorRelaysASpare;
 				if (doorIndex == 0)
 				{
-					actuatorRelay1_devAddr = devAddr_1_22__0;
+					actuatorRelay1_devAddr = DevAddr.Z9MdiDdc2ActuatorRelaysASpare;
 				}
 				else if (doorIndex == 1)
 				{
-					actuatorRelay1_devAddr = devAddr_1_25__0;
+					actuatorRelay1_devAddr = DevAddr.Z9MdiDdc2ActuatorRelaysBSpare;
 				}
 				actuatorRelay1.Name = strFmtr.DevAddrToDefaultName(actuatorRelay1_devAddr, "Spare Relay" + abString);
 				actuatorRelay1.Address = DevAddrAuto.DevAddrToAddress(actuatorRelay1_devAddr);
@@ -345,14 +345,14 @@ namespace PRISALIN.Protobuf
 				Actuator actuatorRelay2_actuator = actuator;
 				actuatorRelay2.InitRequired(false);
 				actuatorRelay2.Enabled = true;
-				DevAddr actuatorRelay2_devAddr = devAddr_1_21__0;
+				DevAddr actuatorRelay2_devAddr = DevAddr.Z9MdiDdc2ActuatorRelaysAAlarm;
 				if (doorIndex == 0)
 				{
-					actuatorRelay2_devAddr = devAddr_1_21__0;
+					actuatorRelay2_devAddr = DevAddr.Z9MdiDdc2ActuatorRelaysAAlarm;
 				}
 				else if (doorIndex == 1)
 				{
-					actuatorRelay2_devAddr = devAddr_1_24__0;
+					actuatorRelay2_devAddr = DevAddr.Z9MdiDdc2ActuatorRelaysBAlarm;
 				}
 				actuatorRelay2.Name = strFmtr.DevAddrToDefaultName(actuatorRelay2_devAddr, "Alarm Relay" + abString);
 				actuatorRelay2.Address = DevAddrAuto.DevAddrToAddress(actuatorRelay2_devAddr);
@@ -382,14 +382,14 @@ namespace PRISALIN.Protobuf
 				actuatorLedGreen.ExtActuator = actuator = new Actuator();
 				actuatorLedGreen.InitRequired(false);
 				actuatorLedGreen.Enabled = true;
-				DevAddr actuatorLedGreen_devAddr = devAddr_1_26__0;
+				DevAddr actuatorLedGreen_devAddr = DevAddr.Z9MdiDdc2ActuatorReaderALedA;
 				if (doorIndex == 0)
 				{
-					actuatorLedGreen_devAddr = devAddr_1_26__0;
+					actuatorLedGreen_devAddr = DevAddr.Z9MdiDdc2ActuatorReaderALedA;
 				}
 				else if (doorIndex == 1)
 				{
-					actuatorLedGreen_devAddr = devAddr_1_29__0;
+					actuatorLedGreen_devAddr = DevAddr.Z9MdiDdc2ActuatorReaderBLedA;
 				}
 				actuatorLedGreen.Name = strFmtr.DevAddrToDefaultName(actuatorLedGreen_devAddr, "Green LED" + abString);
 				actuatorLedGreen.Address = DevAddrAuto.DevAddrToAddress(actuatorLedGreen_devAddr);
@@ -418,14 +418,14 @@ namespace PRISALIN.Protobuf
 					actuatorBeep.ExtActuator = actuator = new Actuator();
 					actuatorBeep.InitRequired(false);
 					actuatorBeep.Enabled = true;
-					DevAddr actuatorBeep_devAddr = devAddr_1_28__0;
+					DevAddr actuatorBeep_devAddr = DevAddr.Z9MdiDdc2ActuatorReaderALedBuzz;
 					if (doorIndex == 0)
 					{
-						actuatorBeep_devAddr = devAddr_1_28__0;
+						actuatorBeep_devAddr = DevAddr.Z9MdiDdc2ActuatorReaderALedBuzz;
 					}
 					else if (doorIndex == 1)
 					{
-						actuatorBeep_devAddr = devAddr_1_31__0;
+						actuatorBeep_devAddr = DevAddr.Z9MdiDdc2ActuatorReaderBLedBuzz;
 					}
 					actuatorBeep.Name = strFmtr.DevAddrToDefaultName(actuatorBeep_devAddr, "Beep" + abString);
 					actuatorBeep.Address = DevAddrAuto.DevAddrToAddress(actuatorBeep_devAddr);
@@ -459,14 +459,14 @@ namespace PRISALIN.Protobuf
 					actuatorLedRed.ExtActuator = actuator = new Actuator();
 					actuatorLedRed.InitRequired(false);
 					actuatorLedRed.Enabled = true;
-					DevAddr actuatorLedRed_devAddr = devAddr_1_27__0;
+					DevAddr actuatorLedRed_devAddr = DevAddr.Z9MdiDdc2ActuatorReaderALedB;
 					if (doorIndex == 0)
 					{
-						actuatorLedRed_devAddr = devAddr_1_27__0;
+						actuatorLedRed_devAddr = DevAddr.Z9MdiDdc2ActuatorReaderALedB;
 					}
 					else if (doorIndex == 1)
 					{
-						actuatorLedRed_devAddr = devAddr_1_30__0;
+						actuatorLedRed_devAddr = DevAddr.Z9MdiDdc2ActuatorReaderBLedB;
 					}
 					actuatorLedRed.Name = strFmtr.DevAddrToDefaultName(actuatorLedRed_devAddr, "Red LED" + abString);
 					actuatorLedRed.Address = DevAddrAuto.DevAddrToAddress(actuatorLedRed_devAddr);
@@ -498,14 +498,14 @@ namespace PRISALIN.Protobuf
 				Sensor doorSensor_sensor = sensor;
 				doorContact.InitRequired(false);
 				doorContact.Enabled = true;
-				DevAddr doorContact_devAddr = devAddr_1_32__0;
+				DevAddr doorContact_devAddr = DevAddr.Z9MdiDdc2SensorDoorADor;
 				if (doorIndex == 0)
 				{
-					doorContact_devAddr = devAddr_1_32__0;
+					doorContact_devAddr = DevAddr.Z9MdiDdc2SensorDoorADor;
 				}
 				else if (doorIndex == 1)
 				{
-					doorContact_devAddr = devAddr_1_34__0;
+					doorContact_devAddr = DevAddr.Z9MdiDdc2SensorDoorBDor;
 				}
 
 				doorContact.Name = strFmtr.DevAddrToDefaultName(doorContact_devAddr, "Door Contact" + abString);
@@ -549,14 +549,14 @@ namespace PRISALIN.Protobuf
 				Sensor doorAlarmSensor_sensor = sensor;
 				doorAlarmSensor.InitRequired(false);
 				doorAlarmSensor.Enabled = true;
-				DevAddr doorAlarmSensor_devAddr = devAddr_1_33__0;
+				DevAddr doorAlarmSensor_devAddr = DevAddr.Z9MdiDdc2SensorDoorAAlm;
 				if (doorIndex == 0)
 				{
-					doorAlarmSensor_devAddr = devAddr_1_33__0;
+					doorAlarmSensor_devAddr = DevAddr.Z9MdiDdc2SensorDoorAAlm;
 				}
 				else if (doorIndex == 1)
 				{
-					doorAlarmSensor_devAddr = devAddr_1_35__0;
+					doorAlarmSensor_devAddr = DevAddr.Z9MdiDdc2SensorDoorBAlm;
 				}
 
 				doorAlarmSensor.Name = strFmtr.DevAddrToDefaultName(doorAlarmSensor_devAddr, "Door Alarm" + abString);
@@ -596,14 +596,14 @@ namespace PRISALIN.Protobuf
 				Sensor rex_sensor = sensor;
 				rex.InitRequired(false);
 				rex.Enabled = true;
-				DevAddr rex_devAddr = devAddr_1_36_0;
+				DevAddr rex_devAddr = DevAddr.Z9MdiDdc2SensorDoorARex;
 				if (doorIndex == 0)
 				{
-					rex_devAddr = devAddr_1_36_0;
+					rex_devAddr = DevAddr.Z9MdiDdc2SensorDoorARex;
 				}
 				else if (doorIndex == 1)
 				{
-					rex_devAddr = devAddr_1_40_0;
+					rex_devAddr = DevAddr.Z9MdiDdc2SensorDoorBRex;
 				}
 
 				rex.Name = strFmtr.DevAddrToDefaultName(rex_devAddr, "REX" + abString);
@@ -637,14 +637,14 @@ namespace PRISALIN.Protobuf
 				Sensor tamper_sensor = sensor;
 				tamperSensor.InitRequired(false);
 				tamperSensor.Enabled = true;
-				DevAddr tamper_devAddr = devAddr_1_37__0;
+				DevAddr tamper_devAddr = DevAddr.Z9MdiDdc2SensorTamperATamp;
 				if (doorIndex == 0)
 				{
-					tamper_devAddr = devAddr_1_37__0;
+					tamper_devAddr = DevAddr.Z9MdiDdc2SensorTamperATamp;
 				}
 				else if (doorIndex == 1)
 				{
-					tamper_devAddr = devAddr_1_41__0;
+					tamper_devAddr = DevAddr.Z9MdiDdc2SensorTamperBTamp;
 				}
 
 				tamperSensor.Name = strFmtr.DevAddrToDefaultName(tamper_devAddr, "Tamper" + abString);
@@ -678,14 +678,14 @@ namespace PRISALIN.Protobuf
 				Sensor sensor_1_sensor = sensor;
 				sensor_1_38_0.InitRequired(false);
 				sensor_1_38_0.Enabled = true;
-				DevAddr sensor_1_38_0_devAddr = devAddr_1_38_0;
+				DevAddr sensor_1_38_0_devAddr = DevAddr.Z9MdiDdc2SensorTamperAAux1;
 				if (doorIndex == 0)
 				{
-					sensor_1_38_0_devAddr = devAddr_1_38_0;
+					sensor_1_38_0_devAddr = DevAddr.Z9MdiDdc2SensorTamperAAux1;
 				}
 				else if (doorIndex == 1)
 				{
-					sensor_1_38_0_devAddr = devAddr_1_42_0;
+					sensor_1_38_0_devAddr = DevAddr.Z9MdiDdc2SensorTamperBAux1;
 				}
 
 				sensor_1_38_0.Name = strFmtr.DevAddrToDefaultName(sensor_1_38_0_devAddr, ((doorIndex == 0) ? "Fire Alarm Input" : "Aux1" + abString));
@@ -718,14 +718,14 @@ namespace PRISALIN.Protobuf
 				Sensor sensor_2_sensor = sensor;
 				sensor_2_39_0.InitRequired(false);
 				sensor_2_39_0.Enabled = true;
-				DevAddr sensor_2_39_0_devAddr = devAddr_1_39_0;
+				DevAddr sensor_2_39_0_devAddr = DevAddr.Z9MdiDdc2SensorTamperAAux2;
 				if (doorIndex == 0)
 				{
-					sensor_2_39_0_devAddr = devAddr_1_39_0;
+					sensor_2_39_0_devAddr = DevAddr.Z9MdiDdc2SensorTamperAAux2;
 				}
 				else if (doorIndex == 1)
 				{
-					sensor_2_39_0_devAddr = devAddr_1_43_0;
+					sensor_2_39_0_devAddr = DevAddr.Z9MdiDdc2SensorTamperBAux2;
 				}
 
 				sensor_2_39_0.Name = strFmtr.DevAddrToDefaultName(sensor_2_39_0_devAddr, "Aux2" + abString);
@@ -756,14 +756,14 @@ namespace PRISALIN.Protobuf
 				credReader.InitRequired(false);
 				credReader.DevUse = DevUse.CredReaderDoor;
 				credReader.Enabled = true;
-				DevAddr credReader_devAddr = devAddr_1_44__0;
+				DevAddr credReader_devAddr = DevAddr.Z9MdiDdc2CredReaderA;
 				if (doorIndex == 0)
 				{
-					credReader_devAddr = devAddr_1_44__0;
+					credReader_devAddr = DevAddr.Z9MdiDdc2CredReaderA;
 				}
 				else if (doorIndex == 1)
 				{
-					credReader_devAddr = devAddr_1_45__0;
+					credReader_devAddr = DevAddr.Z9MdiDdc2CredReaderB;
 				}
 
 				credReader.Name = strFmtr.DevAddrToDefaultName(credReader_devAddr, Messages.GetString("DevTitles.credReader") + abString); //Cred Reader
@@ -772,8 +772,8 @@ namespace PRISALIN.Protobuf
 					credReader_credReader_credReaderConfig.InitRequired(false);
 					if (doorIndex == 0)
 					{
-						credReader_credReader_credReaderConfig.CommType = (OSDP_READER_A ? CredReaderCommType.Osdp : CredReaderCommType.WiegandPulsedLines);
-						credReader_credReader_credReaderConfig.LedType = (OSDP_READER_A ? CredReaderLedType.Dedicated : CredReaderLedType.NoLed);
+						credReader_credReader_credReaderConfig.CommType = (OSDP_READER_A ? CredReaderCommType.Osdp : CredReaderCommType.Data01);
+						credReader_credReader_credReaderConfig.LedType = (OSDP_READER_A ? CredReaderLedType.Osdp : CredReaderLedType._1Wire);
 						if (OSDP_READER_A)
 						{
 							credReader_credReader_credReaderConfig.TamperType = CredReaderTamperType.Osdp;
@@ -786,8 +786,8 @@ namespace PRISALIN.Protobuf
 					}
 					else
 					{
-						credReader_credReader_credReaderConfig.CommType = (OSDP_READER_B ? CredReaderCommType.Osdp : CredReaderCommType.WiegandPulsedLines);
-						credReader_credReader_credReaderConfig.LedType = (OSDP_READER_B ? CredReaderLedType.Dedicated : CredReaderLedType.NoLed);
+						credReader_credReader_credReaderConfig.CommType = (OSDP_READER_B ? CredReaderCommType.Osdp : CredReaderCommType.Data01);
+						credReader_credReader_credReaderConfig.LedType = (OSDP_READER_B ? CredReaderLedType.Osdp : CredReaderLedType._1Wire);
 						if (OSDP_READER_B)
 						{
 							credReader_credReader_credReaderConfig.TamperType = CredReaderTamperType.Osdp;

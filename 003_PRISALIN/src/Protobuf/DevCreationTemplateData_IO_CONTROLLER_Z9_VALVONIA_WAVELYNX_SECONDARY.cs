@@ -194,7 +194,7 @@ namespace PRISALIN.Protobuf
                     devActuatorDsr.ExtActuator = extActuator = new Actuator();
                     ValvoNiaProtoUtil.InitRequired(devActuatorDsr);
                     devActuatorDsr.Enabled = true;
-                    DevAddr addr = USE_WET_LOCK_POWER_AS_DOOR_STRIKE ? DevAddr.Z9WavelynxDmuOnboardActuator2 : DevAddr.Z9WavelynxDmuOnboardActuator1;
+                    DevAddr addr = USE_WET_LOCK_POWER_AS_DOOR_STRIKE ? DevAddr.Z9WavelynxDmuOnboardActuatorLockPower : DevAddr.Z9WavelynxDmuOnboardActuatorRelay;
                     devActuatorDsr.Name = formatter.DevAddrToDefaultName(addr, "Door Strike" + descriptiveNameSuffix);
                     devActuatorDsr.Address = DevAddrAuto.DevAddrToAddress(addr);
                     devActuatorDsr.DevAddrSpace = DevAddrAuto.DevAddrToDevAddrSpace(addr);
@@ -216,7 +216,7 @@ namespace PRISALIN.Protobuf
                     devActuatorSpare.ExtActuator = extActuatorSpare = new Actuator();
                     ValvoNiaProtoUtil.InitRequired(devActuatorSpare);
                     devActuatorSpare.Enabled = true;
-                    DevAddr addr_Spare = USE_WET_LOCK_POWER_AS_DOOR_STRIKE ? DevAddr.Z9WavelynxDmuOnboardActuator1 : DevAddr.Z9WavelynxDmuOnboardActuator2;
+                    DevAddr addr_Spare = USE_WET_LOCK_POWER_AS_DOOR_STRIKE ? DevAddr.Z9WavelynxDmuOnboardActuatorRelay : DevAddr.Z9WavelynxDmuOnboardActuatorLockPower;
                     devActuatorSpare.Name = formatter.DevAddrToDefaultName(addr_Spare, USE_WET_LOCK_POWER_AS_DOOR_STRIKE ? "Spare Relay" : "Spare Power Output");
                     devActuatorSpare.Address = DevAddrAuto.DevAddrToAddress(addr_Spare);
                     devActuatorSpare.DevAddrSpace = DevAddrAuto.DevAddrToDevAddrSpace(addr_Spare);
@@ -436,8 +436,8 @@ namespace PRISALIN.Protobuf
                     {
                         devCredReader.LogicalParentUnid = devDark.Unid;
                         devActuatorDsr.LogicalParentUnid =  devDark.Unid;
-                        devInputDc.LogicalParentUnid = devDark.Unid;
-                        devInputRex.LogicalParentUnid = devDark.Unid;
+                        dcSensors[m].LogicalParentUnid = devDark.Unid;
+                        rexSensors[m].LogicalParentUnid = devDark.Unid;
                         Logger.Info("Adding Door: unid=" + devDark.Unid);
                         dbChange.Dev.Add(devDark);
                     }

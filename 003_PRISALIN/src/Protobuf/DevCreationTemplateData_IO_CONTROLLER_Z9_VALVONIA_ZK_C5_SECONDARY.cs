@@ -331,7 +331,7 @@ namespace PRISALIN.Protobuf
 			secondController.AutoSetName = true;
 			secondController.Name = namePrefix + "I/O";
 			secondController.Address = "127.0.0.1";
-			secondController.DevMod = inBio ? DevMod.ControllerZkInbio : DevMod.ControllerZkZc51;
+			secondController.DevMod = inBio ? DevMod.IoControllerZ9ZkInbioOnboard : DevMod.IoControllerZ9ZkC5Onboard;
 			secondController.DevPlatform = DevPlatform.Z9Zkc5;
 			secondController.PhysicalParentUnid = firstController.Unid;
 			secondController.Unid = unidGenerator.NextUnid_Dev(secondController);

@@ -1,6 +1,6 @@
 namespace PRISALIN.Protobuf
 {
-    public class StringFormatterAuto
+    public partial class StringFormatterAuto
     {
         public static string GetString(string key)
         {

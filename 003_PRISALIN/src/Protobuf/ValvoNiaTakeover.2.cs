@@ -545,7 +545,7 @@ namespace PRISALIN.Protobuf
                             "rebrandingPackage/upload"), Method.POST);
                         request.AddQueryParameter("sessionToken", this.sessionToken);
 
-                        byte[] bytes = File.ReadAllBytes(rebrandingPackageFileInfo.FullName);
+                        byte[] bytes = System.IO.File.ReadAllBytes(rebrandingPackageFileInfo.FullName);
                         request.AddFileBytes("file", bytes, "branding.package.tar",
                             "application/x-tar");
                         request.AlwaysMultipartFormData = true;

@@ -9,7 +9,6 @@ namespace PRISALIN.Valvonia.Proto {
 
   #region Messages
   public sealed partial class DbChange : pb::IMessage<DbChange>, global::System.IEquatable<DbChange>, pb::IDeepCloneable<DbChange> {
-    private static readonly pb::MessageParser<DbChange> _parser = new pb::MessageParser<DbChange>(() => new DbChange());
 
     public enum AccountDeleteAllOneofCase {
       None = 0,

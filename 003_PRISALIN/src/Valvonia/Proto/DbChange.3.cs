@@ -598,8 +598,6 @@ namespace PRISALIN.Valvonia.Proto {
       return new DbChange(this);
     }
 
-    /// <summary>Field number for the "request_id" field.</summary>
-    public const int RequestIdFieldNumber = 1;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public long RequestId {
       get { return requestIdCase_ == RequestIdOneofCase.RequestId ? (long) requestId_ : 0L; }
@@ -609,8 +607,6 @@ namespace PRISALIN.Valvonia.Proto {
       }
     }
 
-    /// <summary>Field number for the "cred_delete_all" field.</summary>
-    public const int CredDeleteAllFieldNumber = 2;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public bool CredDeleteAll {
       get { return credDeleteAllCase_ == CredDeleteAllOneofCase.CredDeleteAll ? (bool) credDeleteAll_ : false; }
@@ -620,28 +616,16 @@ namespace PRISALIN.Valvonia.Proto {
       }
     }
 
-    /// <summary>Field number for the "cred_delete" field.</summary>
-    public const int CredDeleteFieldNumber = 3;
-    private static readonly pb::FieldCodec<int> _repeated_credDelete_codec
-        = pb::FieldCodec.ForInt32(26);
-    private readonly pbc::RepeatedField<int> credDelete_ = new pbc::RepeatedField<int>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public pbc::RepeatedField<int> CredDelete {
       get { return credDelete_; }
     }
 
-    /// <summary>Field number for the "cred" field.</summary>
-    public const int CredFieldNumber = 4;
-    private static readonly pb::FieldCodec<global::PRISALIN.Valvonia.Proto.Cred> _repeated_cred_codec
-        = pb::FieldCodec.ForMessage(34, global::PRISALIN.Valvonia.Proto.Cred.Parser);
-    private readonly pbc::RepeatedField<global::PRISALIN.Valvonia.Proto.Cred> cred_ = new pbc::RepeatedField<global::PRISALIN.Valvonia.Proto.Cred>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public pbc::RepeatedField<global::PRISALIN.Valvonia.Proto.Cred> Cred {
       get { return cred_; }
     }
 
-    /// <summary>Field number for the "cred_template_delete_all" field.</summary>
-    public const int CredTemplateDeleteAllFieldNumber = 5;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public bool CredTemplateDeleteAll {
       get { return credTemplateDeleteAllCase_ == CredTemplateDeleteAllOneofCase.CredTemplateDeleteAll ? (bool) credTemplateDeleteAll_ : false; }
@@ -651,28 +635,16 @@ namespace PRISALIN.Valvonia.Proto {
       }
     }
 
-    /// <summary>Field number for the "cred_template_delete" field.</summary>
-    public const int CredTemplateDeleteFieldNumber = 6;
-    private static readonly pb::FieldCodec<int> _repeated_credTemplateDelete_codec
-        = pb::FieldCodec.ForInt32(50);
-    private readonly pbc::RepeatedField<int> credTemplateDelete_ = new pbc::RepeatedField<int>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public pbc::RepeatedField<int> CredTemplateDelete {
       get { return credTemplateDelete_; }
     }
 
-    /// <summary>Field number for the "cred_template" field.</summary>
-    public const int CredTemplateFieldNumber = 7;
-    private static readonly pb::FieldCodec<global::PRISALIN.Valvonia.Proto.CredTemplate> _repeated_credTemplate_codec
-        = pb::FieldCodec.ForMessage(58, global::PRISALIN.Valvonia.Proto.CredTemplate.Parser);
-    private readonly pbc::RepeatedField<global::PRISALIN.Valvonia.Proto.CredTemplate> credTemplate_ = new pbc::RepeatedField<global::PRISALIN.Valvonia.Proto.CredTemplate>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public pbc::RepeatedField<global::PRISALIN.Valvonia.Proto.CredTemplate> CredTemplate {
       get { return credTemplate_; }
     }
 
-    /// <summary>Field number for the "data_layout_delete_all" field.</summary>
-    public const int DataLayoutDeleteAllFieldNumber = 8;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public bool DataLayoutDeleteAll {
       get { return dataLayoutDeleteAllCase_ == DataLayoutDeleteAllOneofCase.DataLayoutDeleteAll ? (bool) dataLayoutDeleteAll_ : false; }
@@ -682,26 +654,16 @@ namespace PRISALIN.Valvonia.Proto {
       }
     }
 
-    /// <summary>Field number for the "data_layout_delete" field.</summary>
-    public const int DataLayoutDeleteFieldNumber = 9;
-    private static readonly pb::FieldCodec<int> _repeated_dataLayoutDelete_codec
-        = pb::FieldCodec.ForInt32(74);
-    private readonly pbc::RepeatedField<int> dataLayoutDelete_ = new pbc::RepeatedField<int>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public pbc::RepeatedField<int> DataLayoutDelete {
       get { return dataLayoutDelete_; }
     }
 
-    private static readonly pb::FieldCodec<global::PRISALIN.Valvonia.Proto.DataLayout> _repeated_dataLayout_codec
-        = pb::FieldCodec.ForMessage(130, global::PRISALIN.Valvonia.Proto.DataLayout.Parser);
-    private readonly pbc::RepeatedField<global::PRISALIN.Valvonia.Proto.DataLayout> dataLayout_ = new pbc::RepeatedField<global::PRISALIN.Valvonia.Proto.DataLayout>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public pbc::RepeatedField<global::PRISALIN.Valvonia.Proto.DataLayout> DataLayout {
       get { return dataLayout_; }
     }
 
-    /// <summary>Field number for the "data_format_delete_all" field.</summary>
-    public const int DataFormatDeleteAllFieldNumber = 10;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public bool DataFormatDeleteAll {
       get { return dataFormatDeleteAllCase_ == DataFormatDeleteAllOneofCase.DataFormatDeleteAll ? (bool) dataFormatDeleteAll_ : false; }
@@ -711,28 +673,16 @@ namespace PRISALIN.Valvonia.Proto {
       }
     }
 
-    /// <summary>Field number for the "data_format_delete" field.</summary>
-    public const int DataFormatDeleteFieldNumber = 11;
-    private static readonly pb::FieldCodec<int> _repeated_dataFormatDelete_codec
-        = pb::FieldCodec.ForInt32(90);
-    private readonly pbc::RepeatedField<int> dataFormatDelete_ = new pbc::RepeatedField<int>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public pbc::RepeatedField<int> DataFormatDelete {
       get { return dataFormatDelete_; }
     }
 
-    /// <summary>Field number for the "data_format" field.</summary>
-    public const int DataFormatFieldNumber = 12;
-    private static readonly pb::FieldCodec<global::PRISALIN.Valvonia.Proto.DataFormat> _repeated_dataFormat_codec
-        = pb::FieldCodec.ForMessage(98, global::PRISALIN.Valvonia.Proto.DataFormat.Parser);
-    private readonly pbc::RepeatedField<global::PRISALIN.Valvonia.Proto.DataFormat> dataFormat_ = new pbc::RepeatedField<global::PRISALIN.Valvonia.Proto.DataFormat>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public pbc::RepeatedField<global::PRISALIN.Valvonia.Proto.DataFormat> DataFormat {
       get { return dataFormat_; }
     }
 
-    /// <summary>Field number for the "dev_delete_all" field.</summary>
-    public const int DevDeleteAllFieldNumber = 13;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public bool DevDeleteAll {
       get { return devDeleteAllCase_ == DevDeleteAllOneofCase.DevDeleteAll ? (bool) devDeleteAll_ : false; }
@@ -742,28 +692,16 @@ namespace PRISALIN.Valvonia.Proto {
       }
     }
 
-    /// <summary>Field number for the "dev_delete" field.</summary>
-    public const int DevDeleteFieldNumber = 14;
-    private static readonly pb::FieldCodec<int> _repeated_devDelete_codec
-        = pb::FieldCodec.ForInt32(114);
-    private readonly pbc::RepeatedField<int> devDelete_ = new pbc::RepeatedField<int>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public pbc::RepeatedField<int> DevDelete {
       get { return devDelete_; }
     }
 
-    /// <summary>Field number for the "dev" field.</summary>
-    public const int DevFieldNumber = 15;
-    private static readonly pb::FieldCodec<global::PRISALIN.Valvonia.Proto.Dev> _repeated_dev_codec
-        = pb::FieldCodec.ForMessage(122, global::PRISALIN.Valvonia.Proto.Dev.Parser);
-    private readonly pbc::RepeatedField<global::PRISALIN.Valvonia.Proto.Dev> dev_ = new pbc::RepeatedField<global::PRISALIN.Valvonia.Proto.Dev>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public pbc::RepeatedField<global::PRISALIN.Valvonia.Proto.Dev> Dev {
       get { return dev_; }
     }
 
-    /// <summary>Field number for the "loc_delete_all" field.</summary>
-    public const int LocDeleteAllFieldNumber = 16;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public bool LocDeleteAll {
       get { return locDeleteAllCase_ == LocDeleteAllOneofCase.LocDeleteAll ? (bool) locDeleteAll_ : false; }
@@ -773,28 +711,16 @@ namespace PRISALIN.Valvonia.Proto {
       }
     }
 
-    /// <summary>Field number for the "loc_delete" field.</summary>
-    public const int LocDeleteFieldNumber = 17;
-    private static readonly pb::FieldCodec<int> _repeated_locDelete_codec
-        = pb::FieldCodec.ForInt32(138);
-    private readonly pbc::RepeatedField<int> locDelete_ = new pbc::RepeatedField<int>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public pbc::RepeatedField<int> LocDelete {
       get { return locDelete_; }
     }
 
-    /// <summary>Field number for the "loc" field.</summary>
-    public const int LocFieldNumber = 18;
-    private static readonly pb::FieldCodec<global::PRISALIN.Valvonia.Proto.Loc> _repeated_loc_codec
-        = pb::FieldCodec.ForMessage(146, global::PRISALIN.Valvonia.Proto.Loc.Parser);
-    private readonly pbc::RepeatedField<global::PRISALIN.Valvonia.Proto.Loc> loc_ = new pbc::RepeatedField<global::PRISALIN.Valvonia.Proto.Loc>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public pbc::RepeatedField<global::PRISALIN.Valvonia.Proto.Loc> Loc {
       get { return loc_; }
     }
 
-    /// <summary>Field number for the "loc_type_delete_all" field.</summary>
-    public const int LocTypeDeleteAllFieldNumber = 19;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public bool LocTypeDeleteAll {
       get { return locTypeDeleteAllCase_ == LocTypeDeleteAllOneofCase.LocTypeDeleteAll ? (bool) locTypeDeleteAll_ : false; }
@@ -804,28 +730,16 @@ namespace PRISALIN.Valvonia.Proto {
       }
     }
 
-    /// <summary>Field number for the "loc_type_delete" field.</summary>
-    public const int LocTypeDeleteFieldNumber = 20;
-    private static readonly pb::FieldCodec<int> _repeated_locTypeDelete_codec
-        = pb::FieldCodec.ForInt32(162);
-    private readonly pbc::RepeatedField<int> locTypeDelete_ = new pbc::RepeatedField<int>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public pbc::RepeatedField<int> LocTypeDelete {
       get { return locTypeDelete_; }
     }
 
-    /// <summary>Field number for the "loc_type" field.</summary>
-    public const int LocTypeFieldNumber = 21;
-    private static readonly pb::FieldCodec<global::PRISALIN.Valvonia.Proto.LocType> _repeated_locType_codec
-        = pb::FieldCodec.ForMessage(170, global::PRISALIN.Valvonia.Proto.LocType.Parser);
-    private readonly pbc::RepeatedField<global::PRISALIN.Valvonia.Proto.LocType> locType_ = new pbc::RepeatedField<global::PRISALIN.Valvonia.Proto.LocType>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public pbc::RepeatedField<global::PRISALIN.Valvonia.Proto.LocType> LocType {
       get { return locType_; }
     }
 
-    /// <summary>Field number for the "partition_delete_all" field.</summary>
-    public const int PartitionDeleteAllFieldNumber = 22;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public bool PartitionDeleteAll {
       get { return partitionDeleteAllCase_ == PartitionDeleteAllOneofCase.PartitionDeleteAll ? (bool) partitionDeleteAll_ : false; }

@@ -570,8 +570,6 @@ public sealed partial class DbChangeMonitor : pb::IMessage<DbChangeMonitor> {
     return new DbChangeMonitor(this);
   }
 
-  /// <summary>Field number for the "CRED_All" field.</summary>
-  public const int CredAllFieldNumber = 1;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public bool CredAll {
     get { return credAllCase_ == CredAllOneofCase.CredAll ? (bool) credAll_ : false; }
@@ -581,28 +579,16 @@ public sealed partial class DbChangeMonitor : pb::IMessage<DbChangeMonitor> {
     }
   }
 
-  /// <summary>Field number for the "CRED_DELETE" field.</summary>
-  public const int CredDeleteFieldNumber = 2;
-  private static readonly pb::FieldCodec<int> _repeated_credDelete_codec
-      = pb::FieldCodec.ForInt32(18);
-  private readonly pbc::RepeatedField<int> credDelete_ = new pbc::RepeatedField<int>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public pbc::RepeatedField<int> CredDelete {
     get { return credDelete_; }
   }
 
-  /// <summary>Field number for the "CRED_UNIDS" field.</summary>
-  public const int CredUnidsFieldNumber = 3;
-  private static readonly pb::FieldCodec<int> _repeated_credUnids_codec
-      = pb::FieldCodec.ForInt32(26);
-  private readonly pbc::RepeatedField<int> credUnids_ = new pbc::RepeatedField<int>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public pbc::RepeatedField<int> CredUnids {
     get { return credUnids_; }
   }
 
-  /// <summary>Field number for the "CRED_TEMPLATE_All" field.</summary>
-  public const int CredTemplateAllFieldNumber = 4;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public bool CredTemplateAll {
     get { return credTemplateAllCase_ == CredTemplateAllOneofCase.CredTemplateAll ? (bool) credTemplateAll_ : false; }
@@ -612,28 +598,16 @@ public sealed partial class DbChangeMonitor : pb::IMessage<DbChangeMonitor> {
     }
   }
 
-  /// <summary>Field number for the "CRED_TEMPLATE_DELETE" field.</summary>
-  public const int CredTemplateDeleteFieldNumber = 5;
-  private static readonly pb::FieldCodec<int> _repeated_credTemplateDelete_codec
-      = pb::FieldCodec.ForInt32(42);
-  private readonly pbc::RepeatedField<int> credTemplateDelete_ = new pbc::RepeatedField<int>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public pbc::RepeatedField<int> CredTemplateDelete {
     get { return credTemplateDelete_; }
   }
 
-  /// <summary>Field number for the "CRED_TEMPLATE_UNIDS" field.</summary>
-  public const int CredTemplateUnidsFieldNumber = 6;
-  private static readonly pb::FieldCodec<int> _repeated_credTemplateUnids_codec
-      = pb::FieldCodec.ForInt32(50);
-  private readonly pbc::RepeatedField<int> credTemplateUnids_ = new pbc::RepeatedField<int>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public pbc::RepeatedField<int> CredTemplateUnids {
     get { return credTemplateUnids_; }
   }
 
-  /// <summary>Field number for the "DATA_LAYOUT_All" field.</summary>
-  public const int DataLayoutAllFieldNumber = 7;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public bool DataLayoutAll {
     get { return dataLayoutAllCase_ == DataLayoutAllOneofCase.DataLayoutAll ? (bool) dataLayoutAll_ : false; }
@@ -643,28 +617,16 @@ public sealed partial class DbChangeMonitor : pb::IMessage<DbChangeMonitor> {
     }
   }
 
-  /// <summary>Field number for the "DATA_LAYOUT_DELETE" field.</summary>
-  public const int DataLayoutDeleteFieldNumber = 8;
-  private static readonly pb::FieldCodec<int> _repeated_dataLayoutDelete_codec
-      = pb::FieldCodec.ForInt32(66);
-  private readonly pbc::RepeatedField<int> dataLayoutDelete_ = new pbc::RepeatedField<int>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public pbc::RepeatedField<int> DataLayoutDelete {
     get { return dataLayoutDelete_; }
   }
 
-  /// <summary>Field number for the "DATA_LAYOUT_UNIDS" field.</summary>
-  public const int DataLayoutUnidsFieldNumber = 9;
-  private static readonly pb::FieldCodec<int> _repeated_dataLayoutUnids_codec
-      = pb::FieldCodec.ForInt32(74);
-  private readonly pbc::RepeatedField<int> dataLayoutUnids_ = new pbc::RepeatedField<int>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public pbc::RepeatedField<int> DataLayoutUnids {
     get { return dataLayoutUnids_; }
   }
 
-  /// <summary>Field number for the "DATA_FORMAT_All" field.</summary>
-  public const int DataFormatAllFieldNumber = 10;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public bool DataFormatAll {
     get { return dataFormatAllCase_ == DataFormatAllOneofCase.DataFormatAll ? (bool) dataFormatAll_ : false; }
@@ -674,28 +636,16 @@ public sealed partial class DbChangeMonitor : pb::IMessage<DbChangeMonitor> {
     }
   }
 
-  /// <summary>Field number for the "DATA_FORMAT_DELETE" field.</summary>
-  public const int DataFormatDeleteFieldNumber = 11;
-  private static readonly pb::FieldCodec<int> _repeated_dataFormatDelete_codec
-      = pb::FieldCodec.ForInt32(90);
-  private readonly pbc::RepeatedField<int> dataFormatDelete_ = new pbc::RepeatedField<int>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public pbc::RepeatedField<int> DataFormatDelete {
     get { return dataFormatDelete_; }
   }
 
-  /// <summary>Field number for the "DATA_FORMAT_UNIDS" field.</summary>
-  public const int DataFormatUnidsFieldNumber = 12;
-  private static readonly pb::FieldCodec<int> _repeated_dataFormatUnids_codec
-      = pb::FieldCodec.ForInt32(98);
-  private readonly pbc::RepeatedField<int> dataFormatUnids_ = new pbc::RepeatedField<int>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public pbc::RepeatedField<int> DataFormatUnids {
     get { return dataFormatUnids_; }
   }
 
-  /// <summary>Field number for the "DEV_All" field.</summary>
-  public const int DevAllFieldNumber = 13;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public bool DevAll {
     get { return devAllCase_ == DevAllOneofCase.DevAll ? (bool) devAll_ : false; }
@@ -705,28 +655,16 @@ public sealed partial class DbChangeMonitor : pb::IMessage<DbChangeMonitor> {
     }
   }
 
-  /// <summary>Field number for the "DEV_DELETE" field.</summary>
-  public const int DevDeleteFieldNumber = 14;
-  private static readonly pb::FieldCodec<int> _repeated_devDelete_codec
-      = pb::FieldCodec.ForInt32(114);
-  private readonly pbc::RepeatedField<int> devDelete_ = new pbc::RepeatedField<int>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public pbc::RepeatedField<int> DevDelete {
     get { return devDelete_; }
   }
 
-  /// <summary>Field number for the "DEV_UNIDS" field.</summary>
-  public const int DevUnidsFieldNumber = 15;
-  private static readonly pb::FieldCodec<int> _repeated_devUnids_codec
-      = pb::FieldCodec.ForInt32(122);
-  private readonly pbc::RepeatedField<int> devUnids_ = new pbc::RepeatedField<int>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public pbc::RepeatedField<int> DevUnids {
     get { return devUnids_; }
   }
 
-  /// <summary>Field number for the "LOC_All" field.</summary>
-  public const int LocAllFieldNumber = 16;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public bool LocAll {
     get { return locAllCase_ == LocAllOneofCase.LocAll ? (bool) locAll_ : false; }
@@ -736,28 +674,16 @@ public sealed partial class DbChangeMonitor : pb::IMessage<DbChangeMonitor> {
     }
   }
 
-  /// <summary>Field number for the "LOC_DELETE" field.</summary>
-  public const int LocDeleteFieldNumber = 17;
-  private static readonly pb::FieldCodec<int> _repeated_locDelete_codec
-      = pb::FieldCodec.ForInt32(138);
-  private readonly pbc::RepeatedField<int> locDelete_ = new pbc::RepeatedField<int>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public pbc::RepeatedField<int> LocDelete {
     get { return locDelete_; }
   }
 
-  /// <summary>Field number for the "LOC_UNIDS" field.</summary>
-  public const int LocUnidsFieldNumber = 18;
-  private static readonly pb::FieldCodec<int> _repeated_locUnids_codec
-      = pb::FieldCodec.ForInt32(146);
-  private readonly pbc::RepeatedField<int> locUnids_ = new pbc::RepeatedField<int>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public pbc::RepeatedField<int> LocUnids {
     get { return locUnids_; }
   }
 
-  /// <summary>Field number for the "LOC_TYPE_All" field.</summary>
-  public const int LocTypeAllFieldNumber = 19;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public bool LocTypeAll {
     get { return locTypeAllCase_ == LocTypeAllOneofCase.LocTypeAll ? (bool) locTypeAll_ : false; }
@@ -767,28 +693,16 @@ public sealed partial class DbChangeMonitor : pb::IMessage<DbChangeMonitor> {
     }
   }
 
-  /// <summary>Field number for the "LOC_TYPE_DELETE" field.</summary>
-  public const int LocTypeDeleteFieldNumber = 20;
-  private static readonly pb::FieldCodec<int> _repeated_locTypeDelete_codec
-      = pb::FieldCodec.ForInt32(162);
-  private readonly pbc::RepeatedField<int> locTypeDelete_ = new pbc::RepeatedField<int>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public pbc::RepeatedField<int> LocTypeDelete {
     get { return locTypeDelete_; }
   }
 
-  /// <summary>Field number for the "LOC_TYPE_UNIDS" field.</summary>
-  public const int LocTypeUnidsFieldNumber = 21;
-  private static readonly pb::FieldCodec<int> _repeated_locTypeUnids_codec
-      = pb::FieldCodec.ForInt32(170);
-  private readonly pbc::RepeatedField<int> locTypeUnids_ = new pbc::RepeatedField<int>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public pbc::RepeatedField<int> LocTypeUnids {
     get { return locTypeUnids_; }
   }
 
-  /// <summary>Field number for the "PARTITION_ALL" field.</summary>
-  public const int PartitionAllFieldNumber = 22;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public bool PartitionAll {
     get { return partitionAllCase_ == PartitionAllOneofCase.PartitionAll ? (bool) partitionAll_ : false; }
@@ -798,28 +712,16 @@ public sealed partial class DbChangeMonitor : pb::IMessage<DbChangeMonitor> {
     }
   }
 
-  /// <summary>Field number for the "PARTITION_DELETE" field.</summary>
-  public const int PartitionDeleteFieldNumber = 23;
-  private static readonly pb::FieldCodec<int> _repeated_partitionDelete_codec
-      = pb::FieldCodec.ForInt32(186);
-  private readonly pbc::RepeatedField<int> partitionDelete_ = new pbc::RepeatedField<int>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public pbc::RepeatedField<int> PartitionDelete {
     get { return partitionDelete_; }
   }
 
-  /// <summary>Field number for the "PARTITION_UNIDS" field.</summary>
-  public const int PartitionUnidsFieldNumber = 24;
-  private static readonly pb::FieldCodec<int> _repeated_partitionUnids_codec
-      = pb::FieldCodec.ForInt32(194);
-  private readonly pbc::RepeatedField<int> partitionUnids_ = new pbc::RepeatedField<int>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public pbc::RepeatedField<int> PartitionUnids {
     get { return partitionUnids_; }
   }
 
-  /// <summary>Field number for the "NODE_All" field.</summary>
-  public const int NodeAllFieldNumber = 25;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public bool NodeAll {
     get { return nodeAllCase_ == NodeAllOneofCase.NodeAll ? (bool) nodeAll_ : false; }
@@ -829,28 +731,16 @@ public sealed partial class DbChangeMonitor : pb::IMessage<DbChangeMonitor> {
     }
   }
 
-  /// <summary>Field number for the "NODE_DELETE" field.</summary>
-  public const int NodeDeleteFieldNumber = 26;
-  private static readonly pb::FieldCodec<int> _repeated_nodeDelete_codec
-      = pb::FieldCodec.ForInt32(210);
-  private readonly pbc::RepeatedField<int> nodeDelete_ = new pbc::RepeatedField<int>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public pbc::RepeatedField<int> NodeDelete {
     get { return nodeDelete_; }
   }
 
-  /// <summary>Field number for the "NODE_UNIDS" field.</summary>
-  public const int NodeUnidsFieldNumber = 27;
-  private static readonly pb::FieldCodec<int> _repeated_nodeUnids_codec
-      = pb::FieldCodec.ForInt32(218);
-  private readonly pbc::RepeatedField<int> nodeUnids_ = new pbc::RepeatedField<int>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public pbc::RepeatedField<int> NodeUnids {
     get { return nodeUnids_; }
   }
 
-  /// <summary>Field number for the "SUPERVISION_All" field.</summary>
-  public const int SupervisionAllFieldNumber = 28;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public bool SupervisionAll {
     get { return supervisionAllCase_ == SupervisionAllOneofCase.SupervisionAll ? (bool) supervisionAll_ : false; }
@@ -860,28 +750,16 @@ public sealed partial class DbChangeMonitor : pb::IMessage<DbChangeMonitor> {
     }
   }
 
-  /// <summary>Field number for the "SUPERVISION_DELETE" field.</summary>
-  public const int SupervisionDeleteFieldNumber = 29;
-  private static readonly pb::FieldCodec<int> _repeated_supervisionDelete_codec
-      = pb::FieldCodec.ForInt32(234);
-  private readonly pbc::RepeatedField<int> supervisionDelete_ = new pbc::RepeatedField<int>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public pbc::RepeatedField<int> SupervisionDelete {
     get { return supervisionDelete_; }
   }
 
-  /// <summary>Field number for the "SUPERVISION_UNIDS" field.</summary>
-  public const int SupervisionUnidsFieldNumber = 30;
-  private static readonly pb::FieldCodec<int> _repeated_supervisionUnids_codec
-      = pb::FieldCodec.ForInt32(242);
-  private readonly pbc::RepeatedField<int> supervisionUnids_ = new pbc::RepeatedField<int>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public pbc::RepeatedField<int> SupervisionUnids {
     get { return supervisionUnids_; }
   }
 
-  /// <summary>Field number for the "KEYMAP_All" field.</summary>
-  public const int KeyMapAllFieldNumber = 31;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public bool KeyMapAll {
     get { return keyMapAllCase_ == KeyMapAllOneofCase.KeyMapAll ? (bool) keyMapAll_ : false; }
@@ -891,21 +769,11 @@ public sealed partial class DbChangeMonitor : pb::IMessage<DbChangeMonitor> {
     }
   }
 
-  /// <summary>Field number for the "KEYMAP_DELETE" field.</summary>
-  public const int KeyMapDeleteFieldNumber = 32;
-  private static readonly pb::FieldCodec<int> _repeated_keyMapDelete_codec
-      = pb::FieldCodec.ForInt32(258);
-  private readonly pbc::RepeatedField<int> keyMapDelete_ = new pbc::RepeatedField<int>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public pbc::RepeatedField<int> KeyMapDelete {
     get { return keyMapDelete_; }
   }
 
-  /// <summary>Field number for the "KEYMAP_UNIDS" field.</summary>
-  public const int KeyMapUnidsFieldNumber = 33;
-  private static readonly pb::FieldCodec<int> _repeated_keyMapUnids_codec
-      = pb::FieldCodec.ForInt32(266);
-  private readonly pbc::RepeatedField<int> keyMapUnids_ = new pbc::RepeatedField<int>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public pbc::RepeatedField<int> KeyMapUnids {
     get { return keyMapUnids_; }

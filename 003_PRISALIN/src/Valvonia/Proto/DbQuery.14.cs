@@ -22,406 +22,406 @@ namespace PRISALIN.Valvonia.Proto {
       credUnids_.Add(other.credUnids_);
       if (other.credPagination_ != null) {
         if (credPagination_ == null) {
-          credPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          credPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         CredPagination.MergeFrom(other.CredPagination);
       }
       credTemplateUnids_.Add(other.credTemplateUnids_);
       if (other.credTemplatePagination_ != null) {
         if (credTemplatePagination_ == null) {
-          credTemplatePagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          credTemplatePagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         CredTemplatePagination.MergeFrom(other.CredTemplatePagination);
       }
       dataLayoutUnids_.Add(other.dataLayoutUnids_);
       if (other.dataLayoutPagination_ != null) {
         if (dataLayoutPagination_ == null) {
-          dataLayoutPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          dataLayoutPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         DataLayoutPagination.MergeFrom(other.DataLayoutPagination);
       }
       dataFormatUnids_.Add(other.dataFormatUnids_);
       if (other.dataFormatPagination_ != null) {
         if (dataFormatPagination_ == null) {
-          dataFormatPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          dataFormatPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         DataFormatPagination.MergeFrom(other.DataFormatPagination);
       }
       devUnids_.Add(other.devUnids_);
       if (other.devPagination_ != null) {
         if (devPagination_ == null) {
-          devPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          devPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         DevPagination.MergeFrom(other.DevPagination);
       }
       locUnids_.Add(other.locUnids_);
       if (other.locPagination_ != null) {
         if (locPagination_ == null) {
-          locPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          locPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         LocPagination.MergeFrom(other.LocPagination);
       }
       locTypeUnids_.Add(other.locTypeUnids_);
       if (other.locTypePagination_ != null) {
         if (locTypePagination_ == null) {
-          locTypePagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          locTypePagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         LocTypePagination.MergeFrom(other.LocTypePagination);
       }
       partitionUnids_.Add(other.partitionUnids_);
       if (other.partitionPagination_ != null) {
         if (partitionPagination_ == null) {
-          partitionPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          partitionPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         PartitionPagination.MergeFrom(other.PartitionPagination);
       }
       nodeUnids_.Add(other.nodeUnids_);
       if (other.nodePagination_ != null) {
         if (nodePagination_ == null) {
-          nodePagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          nodePagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         NodePagination.MergeFrom(other.NodePagination);
       }
       supervisionUnids_.Add(other.supervisionUnids_);
       if (other.supervisionPagination_ != null) {
         if (supervisionPagination_ == null) {
-          supervisionPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          supervisionPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         SupervisionPagination.MergeFrom(other.SupervisionPagination);
       }
       keyMapUnids_.Add(other.keyMapUnids_);
       if (other.keyMapPagination_ != null) {
         if (keyMapPagination_ == null) {
-          keyMapPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          keyMapPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         KeyMapPagination.MergeFrom(other.KeyMapPagination);
       }
       privUnids_.Add(other.privUnids_);
       if (other.privPagination_ != null) {
         if (privPagination_ == null) {
-          privPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          privPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         PrivPagination.MergeFrom(other.PrivPagination);
       }
       holCalUnids_.Add(other.holCalUnids_);
       if (other.holCalPagination_ != null) {
         if (holCalPagination_ == null) {
-          holCalPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          holCalPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         HolCalPagination.MergeFrom(other.HolCalPagination);
       }
       holTypeUnids_.Add(other.holTypeUnids_);
       if (other.holTypePagination_ != null) {
         if (holTypePagination_ == null) {
-          holTypePagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          holTypePagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         HolTypePagination.MergeFrom(other.HolTypePagination);
       }
       schedUnids_.Add(other.schedUnids_);
       if (other.schedPagination_ != null) {
         if (schedPagination_ == null) {
-          schedPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          schedPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         SchedPagination.MergeFrom(other.SchedPagination);
       }
       credHolderUnids_.Add(other.credHolderUnids_);
       if (other.credHolderPagination_ != null) {
         if (credHolderPagination_ == null) {
-          credHolderPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          credHolderPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         CredHolderPagination.MergeFrom(other.CredHolderPagination);
       }
       credHolderTypeUnids_.Add(other.credHolderTypeUnids_);
       if (other.credHolderTypePagination_ != null) {
         if (credHolderTypePagination_ == null) {
-          credHolderTypePagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          credHolderTypePagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         CredHolderTypePagination.MergeFrom(other.CredHolderTypePagination);
       }
       policyUnids_.Add(other.policyUnids_);
       if (other.policyPagination_ != null) {
         if (policyPagination_ == null) {
-          policyPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          policyPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         PolicyPagination.MergeFrom(other.PolicyPagination);
       }
       evtGroupUnids_.Add(other.evtGroupUnids_);
       if (other.evtGroupPagination_ != null) {
         if (evtGroupPagination_ == null) {
-          evtGroupPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          evtGroupPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         EvtGroupPagination.MergeFrom(other.EvtGroupPagination);
       }
       keypadCommandUnids_.Add(other.keypadCommandUnids_);
       if (other.keypadCommandPagination_ != null) {
         if (keypadCommandPagination_ == null) {
-          keypadCommandPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          keypadCommandPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         KeypadCommandPagination.MergeFrom(other.KeypadCommandPagination);
       }
       keypadCommandGroupUnids_.Add(other.keypadCommandGroupUnids_);
       if (other.keypadCommandGroupPagination_ != null) {
         if (keypadCommandGroupPagination_ == null) {
-          keypadCommandGroupPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          keypadCommandGroupPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         KeypadCommandGroupPagination.MergeFrom(other.KeypadCommandGroupPagination);
       }
       keypadSequenceUnids_.Add(other.keypadSequenceUnids_);
       if (other.keypadSequencePagination_ != null) {
         if (keypadSequencePagination_ == null) {
-          keypadSequencePagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          keypadSequencePagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         KeypadSequencePagination.MergeFrom(other.KeypadSequencePagination);
       }
       variableBindingsUnids_.Add(other.variableBindingsUnids_);
       if (other.variableBindingsPagination_ != null) {
         if (variableBindingsPagination_ == null) {
-          variableBindingsPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          variableBindingsPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         VariableBindingsPagination.MergeFrom(other.VariableBindingsPagination);
       }
       credTypeUnids_.Add(other.credTypeUnids_);
       if (other.credTypePagination_ != null) {
         if (credTypePagination_ == null) {
-          credTypePagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          credTypePagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         CredTypePagination.MergeFrom(other.CredTypePagination);
       }
       orgUnids_.Add(other.orgUnids_);
       if (other.orgPagination_ != null) {
         if (orgPagination_ == null) {
-          orgPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          orgPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         OrgPagination.MergeFrom(other.OrgPagination);
       }
       deptUnids_.Add(other.deptUnids_);
       if (other.deptPagination_ != null) {
         if (deptPagination_ == null) {
-          deptPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          deptPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         DeptPagination.MergeFrom(other.DeptPagination);
       }
       customType0Unids_.Add(other.customType0Unids_);
       if (other.customType0Pagination_ != null) {
         if (customType0Pagination_ == null) {
-          customType0Pagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          customType0Pagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         CustomType0Pagination.MergeFrom(other.CustomType0Pagination);
       }
       customType1Unids_.Add(other.customType1Unids_);
       if (other.customType1Pagination_ != null) {
         if (customType1Pagination_ == null) {
-          customType1Pagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          customType1Pagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         CustomType1Pagination.MergeFrom(other.CustomType1Pagination);
       }
       customType2Unids_.Add(other.customType2Unids_);
       if (other.customType2Pagination_ != null) {
         if (customType2Pagination_ == null) {
-          customType2Pagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          customType2Pagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         CustomType2Pagination.MergeFrom(other.CustomType2Pagination);
       }
       customType3Unids_.Add(other.customType3Unids_);
       if (other.customType3Pagination_ != null) {
         if (customType3Pagination_ == null) {
-          customType3Pagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          customType3Pagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         CustomType3Pagination.MergeFrom(other.CustomType3Pagination);
       }
       customType4Unids_.Add(other.customType4Unids_);
       if (other.customType4Pagination_ != null) {
         if (customType4Pagination_ == null) {
-          customType4Pagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          customType4Pagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         CustomType4Pagination.MergeFrom(other.CustomType4Pagination);
       }
       customType5Unids_.Add(other.customType5Unids_);
       if (other.customType5Pagination_ != null) {
         if (customType5Pagination_ == null) {
-          customType5Pagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          customType5Pagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         CustomType5Pagination.MergeFrom(other.CustomType5Pagination);
       }
       customType6Unids_.Add(other.customType6Unids_);
       if (other.customType6Pagination_ != null) {
         if (customType6Pagination_ == null) {
-          customType6Pagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          customType6Pagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         CustomType6Pagination.MergeFrom(other.CustomType6Pagination);
       }
       customType7Unids_.Add(other.customType7Unids_);
       if (other.customType7Pagination_ != null) {
         if (customType7Pagination_ == null) {
-          customType7Pagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          customType7Pagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         CustomType7Pagination.MergeFrom(other.CustomType7Pagination);
       }
       customDataConfigUnids_.Add(other.customDataConfigUnids_);
       if (other.customDataConfigPagination_ != null) {
         if (customDataConfigPagination_ == null) {
-          customDataConfigPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          customDataConfigPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         CustomDataConfigPagination.MergeFrom(other.CustomDataConfigPagination);
       }
       credDataTemplateUnids_.Add(other.credDataTemplateUnids_);
       if (other.credDataTemplatePagination_ != null) {
         if (credDataTemplatePagination_ == null) {
-          credDataTemplatePagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          credDataTemplatePagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         CredDataTemplatePagination.MergeFrom(other.CredDataTemplatePagination);
       }
       repeatingPulseConfigUnids_.Add(other.repeatingPulseConfigUnids_);
       if (other.repeatingPulseConfigPagination_ != null) {
         if (repeatingPulseConfigPagination_ == null) {
-          repeatingPulseConfigPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          repeatingPulseConfigPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         RepeatingPulseConfigPagination.MergeFrom(other.RepeatingPulseConfigPagination);
       }
       accountUnids_.Add(other.accountUnids_);
       if (other.accountPagination_ != null) {
         if (accountPagination_ == null) {
-          accountPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          accountPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         AccountPagination.MergeFrom(other.AccountPagination);
       }
       externalSystemUnids_.Add(other.externalSystemUnids_);
       if (other.externalSystemPagination_ != null) {
         if (externalSystemPagination_ == null) {
-          externalSystemPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          externalSystemPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         ExternalSystemPagination.MergeFrom(other.ExternalSystemPagination);
       }
       credDesignUnids_.Add(other.credDesignUnids_);
       if (other.credDesignPagination_ != null) {
         if (credDesignPagination_ == null) {
-          credDesignPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          credDesignPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         CredDesignPagination.MergeFrom(other.CredDesignPagination);
       }
       credDesignStaticImageUnids_.Add(other.credDesignStaticImageUnids_);
       if (other.credDesignStaticImagePagination_ != null) {
         if (credDesignStaticImagePagination_ == null) {
-          credDesignStaticImagePagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          credDesignStaticImagePagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         CredDesignStaticImagePagination.MergeFrom(other.CredDesignStaticImagePagination);
       }
       analogSensorRangeUnids_.Add(other.analogSensorRangeUnids_);
       if (other.analogSensorRangePagination_ != null) {
         if (analogSensorRangePagination_ == null) {
-          analogSensorRangePagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          analogSensorRangePagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         AnalogSensorRangePagination.MergeFrom(other.AnalogSensorRangePagination);
       }
       externalSyncUnids_.Add(other.externalSyncUnids_);
       if (other.externalSyncPagination_ != null) {
         if (externalSyncPagination_ == null) {
-          externalSyncPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          externalSyncPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         ExternalSyncPagination.MergeFrom(other.ExternalSyncPagination);
       }
       mapViewUnids_.Add(other.mapViewUnids_);
       if (other.mapViewPagination_ != null) {
         if (mapViewPagination_ == null) {
-          mapViewPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          mapViewPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         MapViewPagination.MergeFrom(other.MapViewPagination);
       }
       videoGridUnids_.Add(other.videoGridUnids_);
       if (other.videoGridPagination_ != null) {
         if (videoGridPagination_ == null) {
-          videoGridPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          videoGridPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         VideoGridPagination.MergeFrom(other.VideoGridPagination);
       }
       encryptionKeyRefUnids_.Add(other.encryptionKeyRefUnids_);
       if (other.encryptionKeyRefPagination_ != null) {
         if (encryptionKeyRefPagination_ == null) {
-          encryptionKeyRefPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          encryptionKeyRefPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         EncryptionKeyRefPagination.MergeFrom(other.EncryptionKeyRefPagination);
       }
       credPhotoUnids_.Add(other.credPhotoUnids_);
       if (other.credPhotoPagination_ != null) {
         if (credPhotoPagination_ == null) {
-          credPhotoPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          credPhotoPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         CredPhotoPagination.MergeFrom(other.CredPhotoPagination);
       }
       credSignatureUnids_.Add(other.credSignatureUnids_);
       if (other.credSignaturePagination_ != null) {
         if (credSignaturePagination_ == null) {
-          credSignaturePagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          credSignaturePagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         CredSignaturePagination.MergeFrom(other.CredSignaturePagination);
       }
       credHolderPhotoUnids_.Add(other.credHolderPhotoUnids_);
       if (other.credHolderPhotoPagination_ != null) {
         if (credHolderPhotoPagination_ == null) {
-          credHolderPhotoPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          credHolderPhotoPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         CredHolderPhotoPagination.MergeFrom(other.CredHolderPhotoPagination);
       }
       credHolderSignatureUnids_.Add(other.credHolderSignatureUnids_);
       if (other.credHolderSignaturePagination_ != null) {
         if (credHolderSignaturePagination_ == null) {
-          credHolderSignaturePagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          credHolderSignaturePagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         CredHolderSignaturePagination.MergeFrom(other.CredHolderSignaturePagination);
       }
       bioSampleDataUnids_.Add(other.bioSampleDataUnids_);
       if (other.bioSampleDataPagination_ != null) {
         if (bioSampleDataPagination_ == null) {
-          bioSampleDataPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          bioSampleDataPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         BioSampleDataPagination.MergeFrom(other.BioSampleDataPagination);
       }
       holUnids_.Add(other.holUnids_);
       if (other.holPagination_ != null) {
         if (holPagination_ == null) {
-          holPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          holPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         HolPagination.MergeFrom(other.HolPagination);
       }
       networkInterfaceUnids_.Add(other.networkInterfaceUnids_);
       if (other.networkInterfacePagination_ != null) {
         if (networkInterfacePagination_ == null) {
-          networkInterfacePagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          networkInterfacePagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         NetworkInterfacePagination.MergeFrom(other.NetworkInterfacePagination);
       }
       reportUnids_.Add(other.reportUnids_);
       if (other.reportPagination_ != null) {
         if (reportPagination_ == null) {
-          reportPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          reportPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         ReportPagination.MergeFrom(other.ReportPagination);
       }
       dbMetadataUnids_.Add(other.dbMetadataUnids_);
       if (other.dbMetadataPagination_ != null) {
         if (dbMetadataPagination_ == null) {
-          dbMetadataPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          dbMetadataPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         DbMetadataPagination.MergeFrom(other.DbMetadataPagination);
       }
       mailDistributionListUnids_.Add(other.mailDistributionListUnids_);
       if (other.mailDistributionListPagination_ != null) {
         if (mailDistributionListPagination_ == null) {
-          mailDistributionListPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          mailDistributionListPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         MailDistributionListPagination.MergeFrom(other.MailDistributionListPagination);
       }
       softwareUpdateUnids_.Add(other.softwareUpdateUnids_);
       if (other.softwareUpdatePagination_ != null) {
         if (softwareUpdatePagination_ == null) {
-          softwareUpdatePagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          softwareUpdatePagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         SoftwareUpdatePagination.MergeFrom(other.SoftwareUpdatePagination);
       }
       credReaderDisplayConfigUnids_.Add(other.credReaderDisplayConfigUnids_);
       if (other.credReaderDisplayConfigPagination_ != null) {
         if (credReaderDisplayConfigPagination_ == null) {
-          credReaderDisplayConfigPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          credReaderDisplayConfigPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         CredReaderDisplayConfigPagination.MergeFrom(other.CredReaderDisplayConfigPagination);
       }
@@ -434,77 +434,77 @@ namespace PRISALIN.Valvonia.Proto {
       devDataTemplateUnids_.Add(other.devDataTemplateUnids_);
       if (other.devDataTemplatePagination_ != null) {
         if (devDataTemplatePagination_ == null) {
-          devDataTemplatePagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          devDataTemplatePagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         DevDataTemplatePagination.MergeFrom(other.DevDataTemplatePagination);
       }
       threatLvlPresentationUnids_.Add(other.threatLvlPresentationUnids_);
       if (other.threatLvlPresentationPagination_ != null) {
         if (threatLvlPresentationPagination_ == null) {
-          threatLvlPresentationPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          threatLvlPresentationPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         ThreatLvlPresentationPagination.MergeFrom(other.ThreatLvlPresentationPagination);
       }
       localStorageUnids_.Add(other.localStorageUnids_);
       if (other.localStoragePagination_ != null) {
         if (localStoragePagination_ == null) {
-          localStoragePagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          localStoragePagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         LocalStoragePagination.MergeFrom(other.LocalStoragePagination);
       }
       incidentWorkflowUnids_.Add(other.incidentWorkflowUnids_);
       if (other.incidentWorkflowPagination_ != null) {
         if (incidentWorkflowPagination_ == null) {
-          incidentWorkflowPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          incidentWorkflowPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         IncidentWorkflowPagination.MergeFrom(other.IncidentWorkflowPagination);
       }
       screenUnids_.Add(other.screenUnids_);
       if (other.screenPagination_ != null) {
         if (screenPagination_ == null) {
-          screenPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          screenPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         ScreenPagination.MergeFrom(other.ScreenPagination);
       }
       appCredPrefsUnids_.Add(other.appCredPrefsUnids_);
       if (other.appCredPrefsPagination_ != null) {
         if (appCredPrefsPagination_ == null) {
-          appCredPrefsPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          appCredPrefsPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         AppCredPrefsPagination.MergeFrom(other.AppCredPrefsPagination);
       }
       multiCredDoorAccessRestrictionUnids_.Add(other.multiCredDoorAccessRestrictionUnids_);
       if (other.multiCredDoorAccessRestrictionPagination_ != null) {
         if (multiCredDoorAccessRestrictionPagination_ == null) {
-          multiCredDoorAccessRestrictionPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          multiCredDoorAccessRestrictionPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         MultiCredDoorAccessRestrictionPagination.MergeFrom(other.MultiCredDoorAccessRestrictionPagination);
       }
       appClientUnids_.Add(other.appClientUnids_);
       if (other.appClientPagination_ != null) {
         if (appClientPagination_ == null) {
-          appClientPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          appClientPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         AppClientPagination.MergeFrom(other.AppClientPagination);
       }
       siteUnids_.Add(other.siteUnids_);
       if (other.sitePagination_ != null) {
         if (sitePagination_ == null) {
-          sitePagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          sitePagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         SitePagination.MergeFrom(other.SitePagination);
       }
       externalAccountUnids_.Add(other.externalAccountUnids_);
       if (other.externalAccountPagination_ != null) {
         if (externalAccountPagination_ == null) {
-          externalAccountPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          externalAccountPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         ExternalAccountPagination.MergeFrom(other.ExternalAccountPagination);
       }
       encryptionKeyUnids_.Add(other.encryptionKeyUnids_);
       if (other.encryptionKeyPagination_ != null) {
         if (encryptionKeyPagination_ == null) {
-          encryptionKeyPagination_ = new global::PRISALIN.Paginationcommon.V1.PaginationReq();
+          encryptionKeyPagination_ = new global::PRISALIN.Valvonia.Proto.PaginationReq();
         }
         EncryptionKeyPagination.MergeFrom(other.EncryptionKeyPagination);
       }

@@ -9,8 +9,6 @@ namespace PRISALIN.Valvonia.Proto {
   public sealed partial class DbQueryResp : pb::IMessage<DbQueryResp> {
     private static readonly pb::MessageParser<DbQueryResp> _parser = new pb::MessageParser<DbQueryResp>(() => new DbQueryResp());
 
-    public static pb::MessageParser<DbQueryResp> Parser { get { return _parser; } }
-
     #region Readonly fields
     private static readonly pb::FieldCodec<global::PRISALIN.Valvonia.Proto.Cred> _repeated_cred_codec
         = pb::FieldCodec.ForMessage(34, global::PRISALIN.Valvonia.Proto.Cred.Parser);

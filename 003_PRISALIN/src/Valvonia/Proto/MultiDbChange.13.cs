@@ -9,7 +9,6 @@ namespace PRISALIN.Valvonia.Proto {
 
   #region Messages
   public sealed partial class MultiDbChange : pb::IMessage<MultiDbChange>, global::System.IEquatable<MultiDbChange>, pb::IDeepCloneable<MultiDbChange> {
-    private static readonly pb::MessageParser<MultiDbChange> _parser = new pb::MessageParser<MultiDbChange>(() => new MultiDbChange());
     private static readonly pb::FieldCodec<global::PRISALIN.Valvonia.Proto.Cred> _repeated_credInsert_codec
         = pb::FieldCodec.ForMessage(10, global::PRISALIN.Valvonia.Proto.Cred.Parser);
     private static readonly pb::FieldCodec<global::PRISALIN.Valvonia.Proto.Cred> _repeated_credUpdate_codec

@@ -26,7 +26,7 @@ namespace PRISALIN.Valvonia.Proto {
     }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public global::PRISALIN.Valvonia.Proto.SystemStatusReportContent.Types.ControllerStats StatsControllerNonSubPRIMARY {
+  public global::PRISALIN.Valvonia.Proto.SystemStatusReportContent_ControllerStats StatsControllerNonSubPRIMARY {
     get { return statsControllerNonSubPRIMARY_; }
     set {
       statsControllerNonSubPRIMARY_ = value;
@@ -34,7 +34,7 @@ namespace PRISALIN.Valvonia.Proto {
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public global::PRISALIN.Valvonia.Proto.SystemStatusReportContent.Types.ControllerStats StatsControllerNonSubSECONDARY {
+  public global::PRISALIN.Valvonia.Proto.SystemStatusReportContent_ControllerStats StatsControllerNonSubSECONDARY {
     get { return statsControllerNonSubSECONDARY_; }
     set {
       statsControllerNonSubSECONDARY_ = value;

@@ -321,7 +321,6 @@ public sealed partial class SystemStatusReportContent : pb::IMessage<SystemStatu
     }
 
     #region Nested types
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static partial class Types {
         /// <summary>
         ///	<para>

@@ -12,42 +12,6 @@ namespace PRISALIN.Valvonia.Proto {
   /// Count assigned unique IDs. Count is 1 - 99
   ///
   public sealed partial class UnidReq : pb::IMessage<UnidReq> {
-    /// <summary>
-    ///The number of top-level objects created for the database instance
-    /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public int SiteUnidCount {
-      get { return siteUnidCountCase_ == SiteUnidCountOneofCase.SiteUnidCount ? (int) siteUnidCount_ : 0; }
-      set {
-        siteUnidCount_ = value;
-        siteUnidCountCase_ = SiteUnidCountOneofCase.SiteUnidCount;
-      }
-    }
-
-    /// <summary>
-    ///reserved a block of Unids for external accounts
-    /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public int ExternalAccountUnidCount {
-      get { return externalAccountUnidCountCase_ == ExternalAccountUnidCountOneofCase.ExternalAccountUnidCount ? (int) externalAccountUnidCount_ : 0; }
-      set {
-        externalAccountUnidCount_ = value;
-        externalAccountUnidCountCase_ = ExternalAccountUnidCountOneofCase.ExternalAccountUnidCount;
-      }
-    }
-
-    /// <summary>
-    ///reserved unids for encryption key
-    /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public int EncryptionKeyUnidCount {
-      get { return encryptionKeyUnidCountCase_ == EncryptionKeyUnidCountOneofCase.EncryptionKeyUnidCount ? (int) encryptionKeyUnidCount_ : 0; }
-      set {
-        encryptionKeyUnidCount_ = value;
-        encryptionKeyUnidCountCase_ = EncryptionKeyUnidCountOneofCase.EncryptionKeyUnidCount;
-      }
-    }
-
     /// <summary>Gets which field of the oneof 'requestIdOneof' is set</summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public RequestIdOneofCase RequestIdCase {

@@ -9,7 +9,7 @@ namespace PRISALIN.Valvonia.Proto {
 
 	public sealed class ValvoNiaSecondaryDriverConfig : pb::IMessage<ValvoNiaSecondaryDriverConfig>
 		, pb::IMessage
-		, pb::IEquatable<ValvoNiaSecondaryDriverConfig>
+		, global::System.IEquatable<ValvoNiaSecondaryDriverConfig>
 		, pb::IDeepCloneable<ValvoNiaSecondaryDriverConfig>
 	{
 		private static readonly pb::MessageParser<ValvoNiaSecondaryDriverConfig> _parser = new pb::MessageParser<ValvoNiaSecondaryDriverConfig>(() => new ValvoNiaSecondaryDriverConfig());

@@ -314,7 +314,7 @@ namespace PRISALIN.Valvonia.Proto {
           }
           case 482: {
             if (apbConfigDataTemplateApplication_ == null) {
-              apbConfigDataTemplateApplication_ = new global::PRISALIN.Valvonia.Proto.ApbConfig.Types.DataTemplateApplication();
+              apbConfigDataTemplateApplication_ = new global::PRISALIN.Valvonia.Proto.ApbConfig_DataTemplateApplication();
             }
             input.ReadMessage(apbConfigDataTemplateApplication_);
             break;
@@ -360,7 +360,7 @@ namespace PRISALIN.Valvonia.Proto {
           }
           case 546: {
             if (intrusionConfigDataTemplateApplication_ == null) {
-              intrusionConfigDataTemplateApplication_ = new global::PRISALIN.Valvonia.Proto.SensorIntrusionConfig.Types.DataTemplateApplication();
+              intrusionConfigDataTemplateApplication_ = new global::PRISALIN.Valvonia.Proto.SensorIntrusionConfig_DataTemplateApplication();
             }
             input.ReadMessage(intrusionConfigDataTemplateApplication_);
             break;
