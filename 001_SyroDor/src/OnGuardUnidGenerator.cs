@@ -28,8 +28,8 @@ namespace SyroDor
         {
             switch (devType)
             {
-                case DevType.DevController:
-                    if (devMod == null || !ValvoNiaProtoUtil.IsValvoNiaDevMod(devMod.Value))
+                case DevType.IoController:
+                    if (devMod == null || !DevModAuto.IsValvoNiaDevMod(devMod.Value))
                     {
                         return SyroDor.Utilities.CreateDevUnid(SyroDor.Utilities.DeviceType.SubController, _panelId);
                     }
@@ -37,13 +37,13 @@ namespace SyroDor
                     {
                         return SyroDor.Utilities.CreateDevUnid(SyroDor.Utilities.DeviceType.Controller, _panelId);
                     }
-                case DevType.DevDoor:
+                case DevType.Door:
                     return SyroDor.Utilities.CreateDevUnid(SyroDor.Utilities.DeviceType.Door, _panelId, Int32.Parse(address));
-                case DevType.DevActuator:
+                case DevType.Actuator:
                     return SyroDor.Utilities.CreateDevUnid(SyroDor.Utilities.DeviceType.Actuator, _panelId, Int32.Parse(address));
-                case DevType.DevSensor:
+                case DevType.Sensor:
                     return SyroDor.Utilities.CreateDevUnid(SyroDor.Utilities.DeviceType.Sensor, _panelId, DetermineSensorAddress(devMod, Int32.Parse(address)));
-                case DevType.DevReader:
+                case DevType.CredReader:
                     return SyroDor.Utilities.CreateDevUnid(SyroDor.Utilities.DeviceType.CredentialReader, _panelId, Int32.Parse(address));
                 default:
                     throw new NotImplementedException();
@@ -52,11 +52,8 @@ namespace SyroDor
 
         private int DetermineSensorAddress(DevMod? deviceMod, int address)
         {
-            if (deviceMod == null || deviceMod != DevMod.DevModIoMiscDry8)
-            {
-                return address + 128;
-            }
-            else return address;
+            // No DevMod is a dry-contact board, whose sensors alone would keep their address
+            return address + 128;
         }
 
         public int NextUnid_DataFormat()
@@ -84,6 +81,46 @@ namespace SyroDor
         }
 
         public int NextUnid_CredTemplate()
+        {
+            throw new NotImplementedException();
+        }
+
+        public int NextUnid_CredType()
+        {
+            throw new NotImplementedException();
+        }
+
+        public int NextUnid_Cred()
+        {
+            throw new NotImplementedException();
+        }
+
+        public int NextUnid_Priv()
+        {
+            throw new NotImplementedException();
+        }
+
+        public int NextUnid_HolCal()
+        {
+            throw new NotImplementedException();
+        }
+
+        public int NextUnid_HolType()
+        {
+            throw new NotImplementedException();
+        }
+
+        public int NextUnid_Hol()
+        {
+            throw new NotImplementedException();
+        }
+
+        public int NextUnid_Sched()
+        {
+            throw new NotImplementedException();
+        }
+
+        public int NextUnid_Policy()
         {
             throw new NotImplementedException();
         }

@@ -13,7 +13,7 @@ using SyroDor.Status;
 
 namespace SyroDor
 {
-    internal class ValvoNiaControllerStateFacade : IValvoNiaControllerStateObserver, IValvoNiaDataAccess, IValvoNiaConnection
+    public class ValvoNiaControllerStateFacade : IValvoNiaControllerStateObserver, IValvoNiaDataAccess, IValvoNiaConnection
     {
         private static readonly ILog _logger = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
 
@@ -47,7 +47,7 @@ namespace SyroDor
 			// Renrara Controller Settings
 			ControllerUnid = Utilities.CreateDevUnid(Utilities.DeviceType.Controller, panelId);
             var mgr = new ValvoNiaControllerStateMgr();
-            var dev = new Dev { DevType = DevType.DevController, DevUse = DevUse.DevOptCtrl, Address = ipAddress, Port = port, DevMod = DeviceSetting.IoController, Enabled = true, Name = ControllerName, ExtController = new PRISALIN.Valvonia.Proto.Controller { ControllerConfig = new ControllerConfig { DevInitiatesConnection = DeviceSetting.InitiatesConnection, Password = Utilities.GetConnectionConnectionPasskey() } }, DevModConfig = new DevModConfig{Type = DevModConfigType.DevConfigValvonia, ExtValvoNiaControllerDevModConfig = new ValvoNiaControllerDevModConfig{Takeover = false} } };
+            var dev = new Dev { DevType = DevType.IoController, DevUse = DevUse.IoControllerPrimary, Address = ipAddress, Port = port, DevMod = DeviceSetting.IoController, Enabled = true, Name = ControllerName, ExtController = new PRISALIN.Valvonia.Proto.Controller { ControllerConfig = new ControllerConfig { DevInitiatesConnection = DeviceSetting.InitiatesConnection, Password = Utilities.GetConnectionConnectionPasskey() } }, DevModConfig = new DevModConfig{Type = DevModConfigType.ControllerZ9Valvonia, ExtValvoNiaControllerDevModConfig = new ValvoNiaControllerDevModConfig{Takeover = false} } };
             _ipAddress = ipAddress;
             _port = port;
             _panelId = panelId;
@@ -143,10 +143,10 @@ namespace SyroDor
                     continue;
                 }
 
-                if (evt.EvtDevRef?.DevType != DevType.DevController)
+                if (evt.EvtDevRef?.DevType != DevType.IoController)
                 {
-                    if ((evt.EvtDevRef?.DevType != DevType.DevDoor)
-						&& (evt.EvtDevRef?.DevType != DevType.DevNone))
+                    if ((evt.EvtDevRef?.DevType != DevType.Door)
+						&& (evt.EvtDevRef?.DevType != DevType.NodeDev))
                     {
                         MarkedEventAsProcessed(evt.Unid);
                         continue;
@@ -164,6 +164,7 @@ namespace SyroDor
                     }
                     catch
                     {
+                        MarkedEventAsProcessed(evt.Unid);
                         continue;
                     }
                 }
@@ -172,12 +173,12 @@ namespace SyroDor
                     long? credNumber = null;
                     if (evt.EvtCredRef?.CredNum != null)
                     {
-                        credNumber = (long)ValvoNiaProtoUtil.ToLong((ByteString)evt.EvtCredRef?.CredNum);
+                        credNumber = (long)ValvoNiaProtoUtil.ToLong(evt.EvtCredRef?.CredNum);
                     }
                     long? issueCodes = null;
                     if (evt.EvtCredRef?.IssueCode != null)
                     {
-						issueCodes = (long)ValvoNiaProtoUtil.ToLong((ByteString)evt.EvtCredRef?.IssueCode);
+						issueCodes = (long)ValvoNiaProtoUtil.ToLong(evt.EvtCredRef?.IssueCode);
 					}
                     _events.Enqueue(new Event(hwDateTime, evt.EvtCode, evtSubCode, address, credNumber, issueCodes, (int)(evt.EvtCredRef?.FacilityCode == null ? 0 : evt.EvtCredRef?.FacilityCode), evt.Unid, name));
                     
@@ -196,7 +197,7 @@ namespace SyroDor
 
         private static bool IsAccessEvent(EvtCode eventCode)
         {
-            return (eventCode == EvtCode.EvtCredentialGrant || eventCode == EvtCode.EvtCredentialDeny);
+            return (eventCode == EvtCode.DoorAccessGranted || eventCode == EvtCode.DoorAccessDenied);
         }
 
         private static void LogEvent(Evt evt, DateTime hwDateTime)
@@ -369,8 +370,8 @@ namespace SyroDor
                     dev = new Dev { Unid = ControllerUnid };
                     _logger.Info($"Add Controller Unid {dev.Unid}");
                 }
-                dev.DevType = DevType.DevController;
-                dev.DevUse = DevUse.DevOptCtrl;
+                dev.DevType = DevType.IoController;
+                dev.DevUse = DevUse.IoControllerPrimary;
                 dev.Address = _ipAddress;
                 dev.Port = _port;
                 dev.DevMod = DeviceSetting.IoController;
@@ -378,7 +379,7 @@ namespace SyroDor
                 dev.Name = ControllerName;
                 dev.MacAddress = GetIdentification().Id;
                 dev.ExtController = new PRISALIN.Valvonia.Proto.Controller { ControllerConfig = new ControllerConfig { DevInitiatesConnection = false } };
-                dev.DevModConfig = new DevModConfig{Type = DevModConfigType.DevConfigValvonia, ExtValvoNiaControllerDevModConfig = new ValvoNiaControllerDevModConfig{Takeover = false} };
+                dev.DevModConfig = new DevModConfig{Type = DevModConfigType.ControllerZ9Valvonia, ExtValvoNiaControllerDevModConfig = new ValvoNiaControllerDevModConfig{Takeover = false} };
                 dev.Tag = _panelId.ToString();
                 var dbChange = new DbChange();
                 dbChange.Dev.Add(dev);
@@ -398,39 +399,38 @@ namespace SyroDor
             ReportResp reportResp;
             try
             {
-                reportResp = Report(new ReportReq { Report = new Report { TemplateType = ReportTemplateType.RptSystemStatus } });
+                reportResp = Report(new ReportReq { Report = new Report { TemplateType = ReportTemplateType.SystemStatus } });
+
+                if (reportResp.SystemStatusReportContent.SoftwareVersionCase == SystemStatusReportContent.SoftwareVersionOneofCase.SoftwareVersion)
+                {
+                    StatusReport.SoftwareVersion = reportResp.SystemStatusReportContent.SoftwareVersion;
+                }
+                if (reportResp.SystemStatusReportContent.CountDoorCredCase == SystemStatusReportContent.CountDoorCredOneofCase.CountDoorCred)
+                {
+                    StatusReport.CardholderCount = reportResp.SystemStatusReportContent.CountDoorCred;
+                }
+                if (reportResp.SystemStatusReportContent.MemoryTotalCase == SystemStatusReportContent.MemoryTotalOneofCase.MemoryTotal)
+                {
+                    StatusReport.MemoryTotal = reportResp.SystemStatusReportContent.MemoryTotal;
+                }
+                if (reportResp.SystemStatusReportContent.MemoryUsedCase == SystemStatusReportContent.MemoryUsedOneofCase.MemoryUsed)
+                {
+                    StatusReport.MemoryUsed = reportResp.SystemStatusReportContent.MemoryUsed;
+                }
+                if (reportResp.SystemStatusReportContent.DiskTotalCase == SystemStatusReportContent.DiskTotalOneofCase.DiskTotal)
+                {
+                    StatusReport.DiskTotal = reportResp.SystemStatusReportContent.DiskTotal;
+                }
+                if (reportResp.SystemStatusReportContent.DiskUsedCase == SystemStatusReportContent.DiskUsedOneofCase.DiskUsed)
+                {
+                    StatusReport.DiskUsed = reportResp.SystemStatusReportContent.DiskUsed;
+                }
+                StatusReport.MaximumCardholderCount = reportResp.SystemStatusReportContent.LicensedQuantities?.FirstOrDefault(entry => entry.Key == Quantifiable.Cred)?.Value ?? 0;
             }
             catch (Exception ex)
             {
                 _logger.Error("Problem retrieving status report", ex);
-                return;
             }
-
-            if (reportResp.SystemStatusReportContent.SoftwareVersionCase == SystemStatusReportContent.SoftwareVersionOneofCase.SoftwareVersion)
-            {
-                StatusReport.SoftwareVersion = reportResp.SystemStatusReportContent.SoftwareVersion;
-            }
-            if (reportResp.SystemStatusReportContent.CountDoorCredCase == SystemStatusReportContent.CountDoorCredOneofCase.CountDoorCred)
-            {
-                StatusReport.CardholderCount = reportResp.SystemStatusReportContent.CountDoorCred;
-            }
-            if (reportResp.SystemStatusReportContent.MemoryTotalCase == SystemStatusReportContent.MemoryTotalOneofCase.MemoryTotal)
-            {
-                StatusReport.MemoryTotal = reportResp.SystemStatusReportContent.MemoryTotal;
-            }
-            if (reportResp.SystemStatusReportContent.MemoryUsedCase == SystemStatusReportContent.MemoryUsedOneofCase.MemoryUsed)
-            {
-                StatusReport.MemoryUsed = reportResp.SystemStatusReportContent.MemoryUsed;
-            }
-            if (reportResp.SystemStatusReportContent.DiskTotalCase == SystemStatusReportContent.DiskTotalOneofCase.DiskTotal)
-            {
-                StatusReport.DiskTotal = reportResp.SystemStatusReportContent.DiskTotal;
-            }
-            if (reportResp.SystemStatusReportContent.DiskUsedCase == SystemStatusReportContent.DiskUsedOneofCase.DiskUsed)
-            {
-                StatusReport.DiskUsed = reportResp.SystemStatusReportContent.DiskUsed;
-            }
-			StatusReport.MaximumCardholderCount = reportResp.SystemStatusReportContent.LicensedQuantities?.FirstOrDefault(entry => entry.Key == Quantifiable.QuantifiableCountDoorCredMax)?.Value ?? 0;
         }
 
         public void MarkedEventAsProcessed(long unid)

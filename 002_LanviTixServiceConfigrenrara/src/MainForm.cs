@@ -175,6 +175,7 @@ namespace LanviTix.ServiceConfig.renrara
 			{
 				ShowErrorMessage("Reset Plugin failed.", "");
 				Logger.Error("Reset Plugin failed: " + ex.Message, ex);
+				return;
 			}
 
 			ShowInfoMessage("The plugin will reset immediately, if running.", "Application Save");

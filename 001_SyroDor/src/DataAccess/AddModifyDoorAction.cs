@@ -63,7 +63,7 @@ namespace SyroDor.DataAccess
                     new System.Collections.Generic.List<Supervision>(),
                     new System.Collections.Generic.List<KeyMap>());
 
-                dataAccess.DbChange(data.GenerateData());
+                dataAccess.DbChange(data.GenerateData(null, null));
 
                 return;
             }
@@ -102,7 +102,7 @@ namespace SyroDor.DataAccess
             door.DevType = DevType.Door;
             door.Address = _readerNumber.ToString();
             door.DevMod = DeviceSetting.DoorController;
-            door.DevPlatform = DevPlatform.Generic;
+            door.DevPlatform = DevPlatform.Z9Renrara;
             door.Enabled = true;
             door.PhysicalParentUnid = _controllerUnid;
             door.Name = _doorName;

@@ -12,7 +12,7 @@ namespace SyroDor.Events
 
         private static bool IsAccessEvent(EvtCode evtCode)
         {
-            return evtCode == EvtCode.CardGrantedCustom || evtCode == EvtCode.CardDeniedCustom;
+            return evtCode == EvtCode.DoorAccessGranted || evtCode == EvtCode.DoorAccessDenied;
         }
     }
 }

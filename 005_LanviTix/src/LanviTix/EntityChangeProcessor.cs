@@ -92,7 +92,7 @@ namespace LanviTix {
         private void Run() {
             try {
                 Logger.Info("EntityChangeProcessor started");
-                GTEntityHandler.EntityTypeFilter entityTypeFilter = new GTEntityHandler.EntityTypeFilter(loadAll: true);
+                GTEntityHandler.EntityTypeFilter entityTypeFilter = new GTEntityHandler.EntityTypeFilter(valueForAll: true);
 
                 bool processItem = true;
                 while (!isStopping) {

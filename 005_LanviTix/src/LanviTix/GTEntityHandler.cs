@@ -9,6 +9,8 @@ using System.Linq;
 using System.Threading.Tasks;
 using PRISALIN.Protobuf;
 using PRISALIN.Valvonia.Proto;
+using LanviTix.Utilities;
+using Door = Genetec.Sdk.Entities.Door;
 
 namespace LanviTix
 {

@@ -1,7 +1,6 @@
 using log4net;
 using System;
 using System.Linq;
-using Z9;
 using Genetec.Sdk.Credentials;
 using Genetec.Sdk.Entities.Coverages;
 using PRISALIN.Protobuf;
@@ -11,6 +10,7 @@ using Genetec.Sdk.Entities;
 using Genetec.Sdk.Entities.AccessControl;
 using LanviTix;
 using ValvoNia = PRISALIN.Valvonia.Proto;
+using Door = Genetec.Sdk.Entities.Door;
 
 namespace LanviTix
 {
@@ -35,14 +35,14 @@ namespace LanviTix
             ValvoNia.Dev device = new ValvoNia.Dev
             {
                 Unid = unid,
-                DevType = DevType.Controller,
+                DevType = DevType.IoController,
             };
             ValvoNiaProtoUtil.InitRequired(device);
-            device.DevUse = DevUse.DevUsePeer;
+            device.DevUse = DevUse.IoControllerPrimary;
             device.Address = ipAddress;
             device.Port = port;
             device.DevMod = deviceModel;
-            device.DevPlatform = DevPlatform.DevPlatformStandard;
+            device.DevPlatform = DevPlatform.Z9Security;
             device.Enabled = true;
             device.Name = name;
             device.MacAddress = macAddress;
@@ -59,7 +59,7 @@ namespace LanviTix
             // devModConfig
             device.DevModConfig = new ValvoNia.DevModConfig
             {
-                Type = DevModConfigType.ExtValvoniaControllerDevModConfig,
+                Type = DevModConfigType.ControllerZ9Valvonia,
                 ExtValvoNiaControllerDevModConfig = new ValvoNia.ValvoNiaControllerDevModConfig
                 {
                     Takeover = false,
@@ -93,7 +93,7 @@ namespace LanviTix
             device.Enabled = true;
             device.PhysicalParentUnid = controllerUnid;
             device.DevMod = deviceModel;
-            device.DevPlatform = DevPlatform.DevPlatformStandard;
+            device.DevPlatform = DevPlatform.Z9Security;
             device.Address = "none";
 
             ValvoNia.Door extDoor = new ValvoNia.Door();
@@ -108,11 +108,11 @@ namespace LanviTix
             doorConfig.ExtendedStrikeTime = System.Convert.ToInt32(gtDoor.ExtendedGrantTimeInSeconds * 1000);
             if (gtDoor.RelockOnClose)
             {
-                doorConfig.StrikeReleaseMode = DoorStrikeReleaseMode.FixedTimeRelease;
+                doorConfig.StrikeReleaseMode = DoorStrikeReleaseMode.EndOfStrikeTime;
             }
             else
             {
-                doorConfig.StrikeReleaseMode = DoorStrikeReleaseMode.DoorNormalHighRelock;
+                doorConfig.StrikeReleaseMode = DoorStrikeReleaseMode.OnClose;
                 doorConfig.MinStrikeTime = System.Convert.ToInt32(gtDoor.RelockDelayInSeconds * 1000);
             }
             foreach (var areaGuid in gtDoor.Areas)
@@ -226,7 +226,7 @@ namespace LanviTix
             }
             if (ch.CanEscort) // Example: Janitor should not be able to escort people through the door
             {
-                doorAccessModifiers.Escort = EscortModifier.EscortAllowed;
+                doorAccessModifiers.Escort = EscortModifier.MayEscort;
             }
             credHolder.DoorAccessModifiers = doorAccessModifiers;
 
@@ -676,13 +676,13 @@ namespace LanviTix
                         schedElement.Stop.Minute = dailyCoverageItem.SdkEndTime.Minute;
                         schedElement.Stop.Second = dailyCoverageItem.SdkEndTime.Second;
                     }
-                    schedElement.SchedDays.Add(ValvoNia.SchedDay.Monday);
-                    schedElement.SchedDays.Add(ValvoNia.SchedDay.Tuesday);
-                    schedElement.SchedDays.Add(ValvoNia.SchedDay.Wednesday);
-                    schedElement.SchedDays.Add(ValvoNia.SchedDay.Thursday);
-                    schedElement.SchedDays.Add(ValvoNia.SchedDay.Friday);
-                    schedElement.SchedDays.Add(ValvoNia.SchedDay.Saturday);
-                    schedElement.SchedDays.Add(ValvoNia.SchedDay.Sunday);
+                    schedElement.SchedDays.Add(ValvoNia.SchedDay.Mon);
+                    schedElement.SchedDays.Add(ValvoNia.SchedDay.Tues);
+                    schedElement.SchedDays.Add(ValvoNia.SchedDay.Wed);
+                    schedElement.SchedDays.Add(ValvoNia.SchedDay.Thur);
+                    schedElement.SchedDays.Add(ValvoNia.SchedDay.Fri);
+                    schedElement.SchedDays.Add(ValvoNia.SchedDay.Sat);
+                    schedElement.SchedDays.Add(ValvoNia.SchedDay.Sun);
                     sched.Elements.Add(schedElement);
                 }
             }
@@ -698,37 +698,37 @@ namespace LanviTix
                 // Monday
                 foreach (DailyCoverageItem dailyCoverageItem in weeklyCoverage.MondayCoverage.CoverageItems)
                 {
-                    AddElementsForDay(sched, dailyCoverageItem, ValvoNia.SchedDay.Monday);
+                    AddElementsForDay(sched, dailyCoverageItem, ValvoNia.SchedDay.Mon);
                 }
                 // Tuesday
                 foreach (DailyCoverageItem dailyCoverageItem in weeklyCoverage.TuesdayCoverage.CoverageItems)
                 {
-                    AddElementsForDay(sched, dailyCoverageItem, ValvoNia.SchedDay.Tuesday);
+                    AddElementsForDay(sched, dailyCoverageItem, ValvoNia.SchedDay.Tues);
                 }
                 // Wednesday
                 foreach (DailyCoverageItem dailyCoverageItem in weeklyCoverage.WednesdayCoverage.CoverageItems)
                 {
-                    AddElementsForDay(sched, dailyCoverageItem, ValvoNia.SchedDay.Wednesday);
+                    AddElementsForDay(sched, dailyCoverageItem, ValvoNia.SchedDay.Wed);
                 }
                 // Thursday
                 foreach (DailyCoverageItem dailyCoverageItem in weeklyCoverage.ThursdayCoverage.CoverageItems)
                 {
-                    AddElementsForDay(sched, dailyCoverageItem, ValvoNia.SchedDay.Thursday);
+                    AddElementsForDay(sched, dailyCoverageItem, ValvoNia.SchedDay.Thur);
                 }
                 // Friday
                 foreach (DailyCoverageItem dailyCoverageItem in weeklyCoverage.FridayCoverage.CoverageItems)
                 {
-                    AddElementsForDay(sched, dailyCoverageItem, ValvoNia.SchedDay.Friday);
+                    AddElementsForDay(sched, dailyCoverageItem, ValvoNia.SchedDay.Fri);
                 }
                 // Saturday
                 foreach (DailyCoverageItem dailyCoverageItem in weeklyCoverage.SaturdayCoverage.CoverageItems)
                 {
-                    AddElementsForDay(sched, dailyCoverageItem, ValvoNia.SchedDay.Saturday);
+                    AddElementsForDay(sched, dailyCoverageItem, ValvoNia.SchedDay.Sat);
                 }
                 // Sunday
                 foreach (DailyCoverageItem dailyCoverageItem in weeklyCoverage.SundayCoverage.CoverageItems)
                 {
-                    AddElementsForDay(sched, dailyCoverageItem, ValvoNia.SchedDay.Sunday);
+                    AddElementsForDay(sched, dailyCoverageItem, ValvoNia.SchedDay.Sun);
                 }
             }
 
@@ -822,7 +822,7 @@ namespace LanviTix
                     }
                     continue;
                 }
-                if (ap.AccessPointType == AccessPointType.Door && ap.AccessRules.Contains(ar))
+                if (ap.AccessPointType == AccessPointType.Entry && ap.AccessRules.Contains(ar.Guid))
                 {
                     int doorUnid = Guid2Unid(apGuid);
                     
@@ -978,8 +978,8 @@ namespace LanviTix
             da.Name = a.Name;
             da.Comments = a.Description;
             da.Enabled = true;
-            da.DevUse = ValvoNia.DevUse.DevUsePhysical;
-            da.DevPlatform = ValvoNia.DevPlatform.DevPlatformStandard;
+            da.DevUse = ValvoNia.DevUse.ControlledAreaAccessControlOnly;
+            da.DevPlatform = ValvoNia.DevPlatform.Z9Security;
             da.Address = "none";
             
             // I didn't prepare for an area to be the child of multiple parent areas.
@@ -1015,6 +1015,77 @@ namespace LanviTix
             }
 
             return da;
+        }
+
+        // Z9   Evt                          -->      Genetec   event raised on the Door
+        // Z9   EvtCode                      -->      Genetec   EventType (the event classes are listed by GTEntityHandler.EnumerateEventTypeToClass)
+        // Z9   EvtDevRef (the door Dev)     -->      Genetec   AccessPoint (MakeDoorUpdate keys the door Dev by it), whose Door is the source
+        public Genetec.Sdk.Events.Event MapEvent(ValvoNia.Evt evt, IEngine gtEngine)
+        {
+            EventType eventType;
+            switch (evt.EvtCode)
+            {
+                case EvtCode.DoorAccessGranted:
+                    eventType = EventType.AccessGranted;
+                    break;
+                case EvtCode.DoorAccessDenied:
+                    eventType = EventType.AccessRefused;
+                    break;
+                case EvtCode.DoorForced:
+                    eventType = EventType.DoorForcedOpen;
+                    break;
+                case EvtCode.DoorHeld:
+                    eventType = EventType.DoorOpenedForTooLong;
+                    break;
+                case EvtCode.DoorOpened:
+                    eventType = EventType.DoorOpened;
+                    break;
+                case EvtCode.DoorClosed:
+                    eventType = EventType.DoorClosed;
+                    break;
+                case EvtCode.DoorLocked:
+                    eventType = EventType.DoorLocked;
+                    break;
+                case EvtCode.DoorUnlocked:
+                    eventType = EventType.DoorUnlocked;
+                    break;
+                default:
+                    throw new EvtFormatException("Evt [" + evt.Unid + "]: EvtCode " + evt.EvtCode + " has no Genetec event");
+            }
+
+            if (evt.EvtDevRef == null)
+            {
+                throw new EvtFormatException("Evt [" + evt.Unid + "]: no EvtDevRef");
+            }
+            AccessPoint ap = gtEngine.GetEntity(EvtRefGuid(gtEngine, EntityType.AccessPoint, evt.EvtDevRef.Uuid, evt.EvtDevRef.Unid)) as AccessPoint;
+            if (GTEntityHandler.IsNullOrEmpty(ap))
+            {
+                throw new EvtFormatException("Evt [" + evt.Unid + "]: EvtDevRef is no Genetec AccessPoint: unid=" + evt.EvtDevRef.Unid + " uuid=" + evt.EvtDevRef.Uuid);
+            }
+
+            if (Logger.IsDebugEnabled)
+            {
+                Logger.Debug(string.Format("Evt [{0}]: {1} --> {2} on Door {3} (AccessPoint '{4}' {5})", evt.Unid, evt.EvtCode, eventType, ap.Door, ap.Name, ap.Guid));
+            }
+
+            return (Genetec.Sdk.Events.Event)gtEngine.ActionManager.BuildEvent(eventType, ap.Door);
+        }
+
+        // Evt refs carry the Uuid the record was sent with; where it is missing, the unid is matched with Guid2Unid
+        public static Guid EvtRefGuid(IEngine gtEngine, EntityType entityType, string uuid, int unid)
+        {
+            if (Guid.TryParse(uuid, out Guid guid))
+            {
+                return guid;
+            }
+            foreach (Entity e in gtEngine.GetEntities(entityType))
+            {
+                if (Guid2Unid(e.Guid) == unid)
+                {
+                    return e.Guid;
+                }
+            }
+            return Guid.Empty;
         }
 
         // Z9's Format::generateId() explains

@@ -5,17 +5,14 @@ using Genetec.Sdk;
 using Genetec.Sdk.Entities;
 using Genetec.Sdk.Administration;
 using PRISALIN.Utilities;
-using PRISALIN.Zonterra.IntegrationApi.Proto;
 using System.Runtime.InteropServices;
 using PRISALIN.Valvonia.Proto;
 using Genetec.Sdk.Licensing;
 using Genetec.Sdk.Entities.Licenses;
 using System.Security.Principal;
-using PRISALIN.Zonterra;
 using Genetec.Sdk.Queries;
 using Genetec.Sdk.Events;
 using Google.Protobuf;
-using PRISALIN.Zonterra.Access;
 
 namespace LanviTix
 {

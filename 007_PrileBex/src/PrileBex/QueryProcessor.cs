@@ -98,8 +98,8 @@ namespace PrileBex
                     query.SpecifiedEndTime,
                     query.Events,
                     cardholders,
-                    doors,
                     credentials,
+                    doors,
                     areas
                 );
                 // Restrict count to MaximumResultCount in case it's less than our page size
@@ -119,8 +119,8 @@ namespace PrileBex
                         query.SpecifiedEndTime,
                         query.Events,
                         cardholders,
-                        doors,
                         credentials,
+                        doors,
                         areas
                     );
                     Logger.Info($"Query {query.QueryId}: Saving results page {currentPage}");

@@ -48,7 +48,7 @@ namespace PrileBex
             try
             {
                 var baseDir = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetAssembly(typeof(Z9GenetecPluginServer)).Location);
-                var logPath = baseDir + @"\Z9GenetecPluginServer.log";
+                var logPath = System.IO.Path.Combine(baseDir, "Z9GenetecPluginServer.log");
                 var DefaultLogLevelL = RegistryUtil.ReadBoolean(RegistryConstants.VERBOSE_LOG, false) ? log4net.Core.Level.Debug : DefaultLogLevel;
                 var DefaultLogLevelDemotedL = RegistryUtil.ReadBoolean(RegistryConstants.VERBOSE_LOG_COMM, false) ? log4net.Core.Level.Debug : DefaultLogLevelDemoted;
                 PRISALIN.Utilities.Log4netConfig.ConfigureWithRollingFileAppender(logPath, DefaultLogLevelL, DefaultLogLevelDemotedL);
@@ -194,8 +194,8 @@ namespace PrileBex
                 Z9Driver?.Stop();
 
                 var config = new LanviTixConfig();
-                config.ValvoNiaControllerDevMod = PRISALIN.Valvonia.Proto.DevMod.ValvoniaDriverGenetec;
-                config.ValvoNiaControllerDevMod = PRISALIN.Valvonia.Proto.DevMod.SpeliteDriverGenetec;
+                config.ValvoNiaControllerDevMod = PRISALIN.Valvonia.Proto.DevMod.IoControllerZ9ValvoniaRenraraBlue;
+                config.valvoNiaDoorDevMod = PRISALIN.Valvonia.Proto.DevMod.DoorRenraraBlue;
                 config.RegistryConstants = new RegistryConstants_renrara();
                 Z9Driver = new LanviTix.LanviTix(true, null, DbManager, config, PluginGuid);
                 Z9Driver.Start();

@@ -15,7 +15,8 @@ namespace LanviTix.Utilities
         IValvoNiaControllerStateObserver,
         IValvoNiaDataAccess
     {
-        private const int Port = 9730;
+        public int Port = 9730;
+        public DevMod ControllerDevMod;
         private const string ControllerName = "Renrara Controller";
 
         public event EventHandler Online = (a, c) => { };
@@ -47,7 +48,7 @@ namespace LanviTix.Utilities
 
         private string _ipAddress = string.Empty;
 
-        public int ControllerUnid = 9998;
+        public int ControllerUnid = 1;
 
         public void InitiateConnection(string ipAddress, string password)
         {
@@ -55,11 +56,11 @@ namespace LanviTix.Utilities
             var states = new ValvoNiaControllerStateMgr();
             var controller = new Dev
             {
-                DevType = DevType.Controller,
-                DevUse = DevUse.Ac_Controller,
+                DevType = DevType.IoController,
+                DevUse = DevUse.IoControllerPrimary,
                 Address = ipAddress,
                 Port = Port,
-                DevMod = DevMod.Valvonia,
+                DevMod = ControllerDevMod,
                 Enabled = true,
                 Name = ControllerName,
                 ExtController = new Controller
@@ -72,7 +73,7 @@ namespace LanviTix.Utilities
                 },
                 DevModConfig = new DevModConfig
                 {
-                    Type = DevModConfigType.ExtValvoniaController,
+                    Type = DevModConfigType.ControllerZ9Valvonia,
                     ExtValvoNiaControllerDevModConfig = new ValvoNiaControllerDevModConfig
                     {
                         Takeover = false
@@ -249,11 +250,11 @@ namespace LanviTix.Utilities
                 };
                 Logger.Info($"Add Controller Unid {controller.Unid}");
             }
-            controller.DevType = DevType.Controller;
-            controller.DevUse = DevUse.Ac_Controller;
+            controller.DevType = DevType.IoController;
+            controller.DevUse = DevUse.IoControllerPrimary;
             controller.Address = _ipAddress;
             controller.Port = Port;
-            controller.DevMod = DevMod.Valvonia;
+            controller.DevMod = ControllerDevMod;
             controller.Enabled = true;
             controller.Name = ControllerName;
             controller.MacAddress = this.GetIdentification().Id;
@@ -268,7 +269,7 @@ namespace LanviTix.Utilities
 
             controller.DevModConfig = new DevModConfig
             {
-                Type = DevModConfigType.ExtValvoniaController,
+                Type = DevModConfigType.ControllerZ9Valvonia,
                 ExtValvoNiaControllerDevModConfig = new ValvoNiaControllerDevModConfig
                 {
                     Takeover = false

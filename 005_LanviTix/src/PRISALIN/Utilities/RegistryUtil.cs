@@ -119,13 +119,14 @@ namespace PRISALIN.Utilities
 
             regPath = regPath + "\\" + path;
 
-            RegistryKey Key = registryKey.OpenSubKey(regPath, false);
             String returnVal = null;
-            if (Key != null) {
-                try {
-                    returnVal = (String)Key.GetValue(KeyName);
-                } catch (Exception) {
-                    return defaultValue;
+            using (RegistryKey Key = registryKey.OpenSubKey(regPath, false)) {
+                if (Key != null) {
+                    try {
+                        returnVal = (String)Key.GetValue(KeyName);
+                    } catch (Exception) {
+                        return defaultValue;
+                    }
                 }
             }
             if (returnVal == null) {

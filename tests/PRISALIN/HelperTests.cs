@@ -1,0 +1,98 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Numerics;
+using Google.Protobuf;
+using PRISALIN.Protobuf;
+using PRISALIN.Valvonia.Proto;
+using Xunit;
+
+namespace Tests.PRISALIN
+{
+    public class HelperTests
+    {
+        // H1: dates and card numbers survive the trip .NET value -> message -> wire -> message -> .NET value
+        [Fact]
+        public void ProtoUtilConvertsDatesAndCardNumbersBothWays()
+        {
+            var when = new DateTime(2024, 2, 29, 23, 59, 58);
+            var cred = new EvtCredRef { CredNum = 4294967295UL.ToBigIntegerData(), IssueCode = ValvoNiaProtoUtil.ToBigIntegerData(0UL) };
+            var evt = EvtCredRef.Parser.ParseFrom(cred.ToByteArray());
+            Assert.Equal(4294967295L, ValvoNiaProtoUtil.ToLong(evt.CredNum));
+            Assert.Equal(0L, ValvoNiaProtoUtil.ToLong(evt.IssueCode));
+            Assert.Equal(when, ValvoNiaProtoUtil.ToDateTime(DateTimeData.Parser.ParseFrom(when.ToDateTimeData().ToByteArray())));
+            Assert.Throws<OverflowException>(() => ValvoNiaProtoUtil.ToLong(ulong.MaxValue.ToBigIntegerData()));
+        }
+
+        // H2: a card read in an ANSI/ISO BCD format encodes to bits and decodes back; a flipped bit is refused
+        [Fact]
+        public void AnsiIsoBcdFormatEncodesAndDecodesACard()
+        {
+            var format = new DataFormat
+            {
+                DataFormatType = DataFormatType.AnsiIsoBcd,
+                ExtAnsiIsoBcdFormat = new AnsiIsoBcdFormat
+                {
+                    MinContentNybbles = 10,
+                    MaxContentNybbles = 10,
+                    Elements =
+                    {
+                        new BcdElement { Type = BcdElementType.Static, Start = 0, Len = 1, ExtStaticBcdElement = new StaticBcdElement { Value = 9UL.ToBigIntegerData() } },
+                        new BcdElement { Type = BcdElementType.Field, Start = 1, Len = 3, ExtFieldBcdElement = new FieldBcdElement { Field = DataFormatField.FacilityCode } },
+                        new BcdElement { Type = BcdElementType.Field, Start = 4, Len = 6, ExtFieldBcdElement = new FieldBcdElement { Field = DataFormatField.CredNum } }
+                    }
+                }
+            };
+            var read = new DecodedRead();
+            foreach (var (field, value) in new[] { (DataFormatField.FacilityCode, 123), (DataFormatField.CredNum, 4567) })
+            {
+                var element = new DecodedReadElement();
+                element.SetField(field);
+                element.SetValue(new BigInteger(value));
+                read.GetElements().Add(element);
+            }
+            var formatter = new AnsiIsoBcdFormatter(format);
+            var bits = new BitBuffer(100);
+            bits.SetSize(65);
+            formatter.Encode(bits, read);
+
+            var decoded = formatter.Decode(bits).GetElements();
+            Assert.Equal(new[] { DataFormatField.FacilityCode, DataFormatField.CredNum }, decoded.Select(e => e.GetField().Value).ToArray());
+            Assert.Equal(new BigInteger[] { 123, 4567 }, decoded.Select(e => e.GetValue()).ToArray());
+
+            bits.Set(7, 1, (byte)(bits.Get(7) ? 0 : 1), BitBuffer.LSB_FIRST);
+            Assert.Throws<AnsiIsoBcdFormatterException>(() => formatter.Decode(bits));
+        }
+
+        // H3: event names come from the string resources, with the sub-code only when the event has one
+        [Fact]
+        public void EventsAreNamedFromTheStringResources()
+        {
+            Assert.Equal("Door access denied (Access denied inactive)",
+                StringFormatter.EvtCodeAndSubCodeToStr(new Evt { EvtCode = EvtCode.DoorAccessDenied, EvtSubCode = EvtSubCode.AccessDeniedInactive }));
+            Assert.Equal("Door access granted", StringFormatter.EvtCodeAndSubCodeToStr(new Evt { EvtCode = EvtCode.DoorAccessGranted }));
+            Assert.Equal("Door access denied (Access denied inactive)",
+                StringFormatter.EvtCodeAndSubCodeToStr(EvtCodeAndSubCode.DoorAccessDeniedAccessDeniedInactive));
+            Assert.Equal("Ann Lee, 42", StringFormatter.CredHolderAndCredToStr(new EvtCredHolderRef { First = "Ann", Last = "Lee" }, new EvtCredRef { CredNum = 42UL.ToBigIntegerData() }));
+        }
+
+        // H4: templates and common policies get the sub-messages they write into (InitRequired)
+        [Fact]
+        public void DeviceTemplateAndPoliciesGetTheirRequiredParts()
+        {
+            var factory = DevCreationTemplateDataFactoryMgr.ForDevCreationTemplateType(DevCreationTemplateType.IoControllerZ9ValvoniaZkC52DoorSecondaryPairedDoor1);
+            var data = factory.CreateTemplateData(null, "en", factory.CreateDevCreationTemplateParams(DevCreationTemplateType.IoControllerZ9ValvoniaZkC52DoorSecondaryPairedDoor1),
+                new DevCreationTemplateModifiers(), new InMemoryUnidGenerator(), new List<DataLayout>(), new List<Supervision>(), new List<KeyMap>());
+            DbChange change = data.GenerateData(null, null);
+            var doors = change.Dev.Where(d => d.DevType == DevType.Door).ToList();
+            Assert.Equal(3, doors.Count);
+            Assert.Single(doors, d => d.DevUse == DevUse.DoorExit);
+            Assert.All(doors, d => Assert.True(d.ExtDoor.DoorConfig.DefaultDoorMode.AllowCard));
+            Assert.All(change.Dev.Where(d => d.DevType == DevType.Sensor), d => Assert.NotNull(d.ExtSensor.SensorConfig));
+
+            Policy policy = CommonPolicies.DOOR_FORCED_ALARM(doors[0], change.Dev.First(d => d.DevUse == DevUse.ActuatorDoorStrike));
+            Assert.Equal(DevAspect.DoorForced, policy.Conditions[0].ExtDevAspectStatePolicyCondition.DevAspect);
+            Assert.Equal(ActivityState.Active, policy.Assertions[0].ExtDevAspectStatePolicyAssertion.ActivityState);
+        }
+    }
+}
