@@ -6,9 +6,10 @@ namespace PRISALIN.Protobuf
     public class CommonCreds
     {
         /// <summary>
-        /// User name ValvoNiaTakeover signs in with when its caller gives none. Nothing in this code base
-        /// supplies the controller's takeover account, so it is empty; callers that perform a takeover pass
-        /// the account to the ValvoNiaTakeover constructor that takes one.
+        /// User name ValvoNiaTakeover signs in with when its caller gives none (PerformTakeoverThread gives
+        /// none). Nothing in this code base holds the controller's takeover account, so it is empty and such a
+        /// takeover is refused by the controller; the ValvoNiaTakeover constructor with username and password
+        /// takes a real account.
         /// </summary>
         public static readonly string TAKEOVER_USERNAME = "";
 

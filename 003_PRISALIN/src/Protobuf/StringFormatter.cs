@@ -78,7 +78,7 @@ namespace PRISALIN.Protobuf
         }
 
         /// <summary>
-        /// The resource text of <paramref name="devAddr"/> (key "DevAddr_" + its proto name), or
+        /// The resource text of <paramref name="devAddr"/> (keyed by its proto name, e.g. DevAddr_Z9_MDI_DDC2_CRED_READER_A), or
         /// <paramref name="defaultName"/> when there is none.
         /// </summary>
         public string DevAddrToDefaultName(DevAddr devAddr, string defaultName)
