@@ -28,7 +28,7 @@ namespace LanviTix
 
         // Custom fields defined in Security Center: a door is Renrara (bool), a credential's Renrara PIN (string),
         // a credential is Renrara (bool)
-        public const string FieldNameIsRenrara = "isRenrara";
+        public const string FieldNameIsRenrara = "IsRenrara";
         public const string FieldNameRenraraPIN = "RenraraPIN";
         public const string FieldNameRenraraCred = "RenraraCred";
 

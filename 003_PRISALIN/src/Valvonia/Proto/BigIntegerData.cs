@@ -104,7 +104,8 @@ namespace PRISALIN.Valvonia.Proto {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override string ToString() {
-      return pb::JsonFormatter.ToDiagnosticString(this);
+      // the descriptor holder carries no descriptor, so the value is written out here (the driver logs it)
+      return new global::System.Numerics.BigInteger(Value.ToByteArray()).ToString();
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

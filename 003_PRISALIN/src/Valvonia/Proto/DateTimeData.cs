@@ -300,7 +300,8 @@ namespace PRISALIN.Valvonia.Proto {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override string ToString() {
-      return pb::JsonFormatter.ToDiagnosticString(this);
+      // the descriptor holder carries no descriptor, so the value is written out here (the driver logs it)
+      return string.Format("{0:D4}-{1:D2}-{2:D2} {3:D2}:{4:D2}:{5:D2}", Year, Month, Day, Hour, Minute, Second);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
