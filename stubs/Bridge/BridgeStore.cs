@@ -171,6 +171,15 @@ namespace BridgeStandIn
                         lines.Add($"  {type.Name}: {string.Join("; ", what)} -> {selected.Count}");
                     }
                 }
+                // a credential looked up by its card number (and issue code when one is given)
+                var lookup = dbQuery.GeneralCredRestriction?.LookupCredRestriction;
+                if (lookup?.CredNum != null)
+                {
+                    var found = Records("Cred").Values.Cast<Cred>().Where(c => c.CardPin != null
+                        && Equals(c.CardPin.CredNum, lookup.CredNum) && (lookup.IssueCode == null || Equals(c.CardPin.IssueCode, lookup.IssueCode))).ToList();
+                    resp.Cred.Add(found);
+                    lines.Add($"  Cred: lookup by card number -> {found.Count}");
+                }
             }
             return lines;
         }
