@@ -34,7 +34,7 @@ namespace PRISALIN.Protobuf
             }
             if (evt.HwTime != null)
             {
-                parts.Add("hwTime=" + DateTimeDataToString(evt.HwTime));
+                parts.Add("hwTime=" + evt.HwTime);
             }
             if (evt.HwTimeZoneCase == Evt.HwTimeZoneOneofCase.HwTimeZone)
             {
@@ -113,11 +113,6 @@ namespace PRISALIN.Protobuf
                 parts.Add("address=" + devRef.Address);
             }
             return "Dev[" + string.Join(" ", parts) + "]";
-        }
-
-        private static string DateTimeDataToString(DateTimeData d)
-        {
-            return string.Format("{0:0000}-{1:00}-{2:00} {3:00}:{4:00}:{5:00}", d.Year, d.Month, d.Day, d.Hour, d.Minute, d.Second);
         }
     }
 }

@@ -105,7 +105,7 @@ namespace PRISALIN.Valvonia.Proto {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override string ToString() {
       // the descriptor holder carries no descriptor, so the value is written out here (the driver logs it)
-      return new global::System.Numerics.BigInteger(Value.ToByteArray()).ToString();
+      return global::PRISALIN.Protobuf.ValvoNiaProtoUtil.ToBigInteger(this).ToString();
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
