@@ -93,6 +93,8 @@ namespace Tests.PRISALIN
             Policy policy = CommonPolicies.DOOR_FORCED_ALARM(doors[0], change.Dev.First(d => d.DevUse == DevUse.ActuatorDoorStrike));
             Assert.Equal(DevAspect.DoorForced, policy.Conditions[0].ExtDevAspectStatePolicyCondition.DevAspect);
             Assert.Equal(ActivityState.Active, policy.Assertions[0].ExtDevAspectStatePolicyAssertion.ActivityState);
+            Assert.False(string.IsNullOrEmpty(doors[0].Name));
+            Assert.Contains(doors[0].Name, policy.Name);
         }
     }
 }
