@@ -121,9 +121,11 @@ namespace SyroDor.DataAccess
 
         private static Dev RetrieveDoorDev(IValvoNiaDataAccess dataAccess, string externalId)
         {
+            var doors = Doors(dataAccess);
+
             try
             {
-                return Doors(dataAccess).First(dev => dev.ExternalId == externalId);
+                return doors.First(dev => dev.ExternalId == externalId);
             }
             catch
             {
