@@ -503,6 +503,10 @@ namespace PRISALIN.Protobuf
                 {
                     bytes.Insert(0, (byte)0);
                 }
+                if(bytes.Count > len)
+                {
+                    throw new AnsiIsoBcdFormatterException("Value has " + bytes.Count + " digits, more than element length " + len);
+                }
             }
 
             for(int i=0; i < bytes.Count; i++)
