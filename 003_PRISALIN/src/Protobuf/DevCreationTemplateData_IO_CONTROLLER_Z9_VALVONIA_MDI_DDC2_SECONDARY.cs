@@ -521,7 +521,10 @@ namespace PRISALIN.Protobuf
 				doorSensor_sensor.SensorConfig.RecordData = false;
 				if (MDI_1K_SUPERVISION)
 				{
-					doorSensor_sensor.SensorConfig.SupervisionUnid = superVision_1K.Unid;
+					if (superVision_1K != null)
+					{
+						doorSensor_sensor.SensorConfig.SupervisionUnid = superVision_1K.Unid;
+					}
 				}
 				else
 				{
@@ -571,7 +574,10 @@ namespace PRISALIN.Protobuf
 				doorAlarmSensor_sensor.SensorConfig.RecordData = false;
 				if (MDI_1K_SUPERVISION)
 				{
-					doorAlarmSensor_sensor.SensorConfig.SupervisionUnid = superVision_1K.Unid;
+					if (superVision_1K != null)
+					{
+						doorAlarmSensor_sensor.SensorConfig.SupervisionUnid = superVision_1K.Unid;
+					}
 				}
 				else
 				{
@@ -801,7 +807,10 @@ namespace PRISALIN.Protobuf
 
 					SetDataLayouts_CredReader(credReader, dataLayouts);
 
-					credReader_credReader_credReaderConfig.KeyMapUnid = keyMap.Unid;
+					if (keyMap != null)
+					{
+						credReader_credReader_credReaderConfig.KeyMapUnid = keyMap.Unid;
+					}
 					credReader.Address = DevAddrAuto.DevAddrToAddress(credReader_devAddr);
 					credReader.DevAddrSpace = DevAddrAuto.DevAddrToDevAddrSpace(credReader_devAddr);
 					credReader.DevPlatform = DevAddrAuto.DevAddrToDevPlatform(credReader_devAddr);
