@@ -920,7 +920,7 @@ namespace PRISALIN.Protobuf
 					readerRLedActuatorDev2.Name = namePrefix + StringFormatterAuto.DevUseToStr(DevUse.ActuatorCredReaderLedRed) + nameSuffix + exitDoorSuffix;
 					readerRLedActuatorDev2.Address = DevAddrAuto.DevAddrToAddress(reader2RLedAddress);
 					readerRLedActuatorDev2.DevAddrSpace = actuatorDevAddrSpace;
-					readerRLedActuatorDev2.DevPlatform = DevAddrAuto.DevAddrToDevPlatform(readerRLedAddress);
+					readerRLedActuatorDev2.DevPlatform = DevAddrAuto.DevAddrToDevPlatform(reader2RLedAddress);
 
 					readerRLedActuatorDev2.DevMod = DevMod.ActuatorDigital;
 					readerRLedActuatorDev2.DevUse = DevUse.ActuatorCredReaderLedRed;
