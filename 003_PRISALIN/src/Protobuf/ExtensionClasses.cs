@@ -131,7 +131,7 @@ namespace PRISALIN.Protobuf {
             _cancellationTokenSource = tokenSource;
             // The token source is captured locally, so Run uses and disposes the same source that
             // Stop cancels.
-            _task = Task.Factory.StartNew(async () => await Run(tokenSource), TaskCreationOptions.LongRunning);
+            _task = Task.Factory.StartNew(async () => await Run(tokenSource), TaskCreationOptions.LongRunning).Unwrap();
         }
 
         public void Stop() {
@@ -206,7 +206,11 @@ namespace PRISALIN.Protobuf {
                         }
 
                         // The token lets a pending one-second delay end early on cancellation.
-                        await Task.Delay(TimeSpan.FromSeconds(1), tokenSource.Token);
+                        try {
+                            await Task.Delay(TimeSpan.FromSeconds(1), tokenSource.Token);
+                        } catch (TaskCanceledException) {
+                            break;
+                        }
                     }
                 }
             }
