@@ -37,7 +37,7 @@ namespace PRISALIN.Protobuf
         {
             get
             {
-                using (RegistryKey networkSettings = Registry.LocalMachine.OpenSubKey(_registryLocation ?? string.Empty))
+                using (RegistryKey networkSettings = OpenLocalMachineSubKey(_registryLocation ?? string.Empty))
                 {
                     //Use SSL encryption by default if registry setting isn't specified
                     return networkSettings == null ? true : Convert.ToBoolean(networkSettings.GetValue("UseSslEncryption", true));
@@ -53,7 +53,7 @@ namespace PRISALIN.Protobuf
         {
             get
             {
-                using (RegistryKey networkSettings = Registry.LocalMachine.OpenSubKey(_registryLocation ?? string.Empty))
+                using (RegistryKey networkSettings = OpenLocalMachineSubKey(_registryLocation ?? string.Empty))
                 {
                     return networkSettings == null ? false : Convert.ToBoolean(networkSettings.GetValue("IgnoreSslErrors", false));
                 }
@@ -68,7 +68,7 @@ namespace PRISALIN.Protobuf
             get
             {
                 var certificateMappings = new Dictionary<string, string>();
-                using (RegistryKey certificateMappingKey = Registry.LocalMachine.OpenSubKey(_registryLocation + @"\CertificateMappings"))
+                using (RegistryKey certificateMappingKey = OpenLocalMachineSubKey(_registryLocation + @"\CertificateMappings"))
                 {
                     if (certificateMappingKey == null)
                         return certificateMappings;
@@ -98,6 +98,14 @@ namespace PRISALIN.Protobuf
 
         private string _registryLocation;
         private RegistryKey baseRegistryKey;
-        private RegistryView registryView = RegistryView.Registry32;
+        private RegistryView registryView = RegistryView.Default;
+
+        private RegistryKey OpenLocalMachineSubKey(string name)
+        {
+            using (RegistryKey baseKey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, registryView))
+            {
+                return baseKey.OpenSubKey(name);
+            }
+        }
     }
 }
