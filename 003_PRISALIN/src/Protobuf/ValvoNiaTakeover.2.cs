@@ -203,6 +203,11 @@ namespace PRISALIN.Protobuf
             {
                 dynamic instance = deserializedObject.instanceList[0];
 
+                if (instance.unid != null)
+                {
+                    dbMetadata.Unid = (int) instance.unid;
+                }
+
                 if (instance.keyValuePairs != null)
                 {
                     for (int kvp = 0; kvp < instance.keyValuePairs.Count; kvp++)
@@ -312,10 +317,10 @@ namespace PRISALIN.Protobuf
                 const string hostAddressSecondaryKey = "config.hostAddress_Secondary";
                 val = callbackHostAddressSecondary;
                 // Update config.hostAddress_Secondary if needed.
-                if (!AddToOrUpdateDbMetadata(hostAddressSecondaryKey, val,
+                if (AddToOrUpdateDbMetadata(hostAddressSecondaryKey, val,
                     dbMetadataKeyValuePairsAsMap, dbMetadata, this.logPrefix))
                 {
-                    alreadySecondaryForThisPrimary = true;
+                    alreadySecondaryForThisPrimary = false;
                 }
             }
 
