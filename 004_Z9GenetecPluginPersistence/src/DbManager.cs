@@ -215,8 +215,12 @@ namespace Z9Genetec.Plugin.Persistence
             
             if (filterEndTime)
             {
-                eventsPage.Predicates.Add(
-                    Predicates.Field<ModelReportEvent>(f => f.Timestamp, Operator.Lt, EndDateTime(timeRange)));
+                var endDateTime = EndDateTime(timeRange);
+                if (endDateTime != DateTime.MaxValue)
+                {
+                    eventsPage.Predicates.Add(
+                        Predicates.Field<ModelReportEvent>(f => f.Timestamp, Operator.Lt, endDateTime));
+                }
             }
             
 
@@ -265,7 +269,7 @@ namespace Z9Genetec.Plugin.Persistence
             {
                 Logger.Warn(
                     $"Received bad values for end time filter, ignoring. DateTime: {range.DateTime} TimeSpan: {range.TimeSpan}");
-                return DateTime.Now;
+                return DateTime.MaxValue;
             }
         }
     }
