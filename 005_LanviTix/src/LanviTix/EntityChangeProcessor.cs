@@ -68,10 +68,12 @@ namespace LanviTix {
 
         public void Clear() {
             IReadOnlyCollection<EntityUpdateInfo> change = null;
-            while (!_queue.IsEmpty) {
-                if (!_queue.TryDequeue(out change)) {
-                    // we tried to dequeue and failed, queue must be empty!
-                    break;
+            lock (addLock) {
+                while (!_queue.IsEmpty) {
+                    if (!_queue.TryDequeue(out change)) {
+                        // we tried to dequeue and failed, queue must be empty!
+                        break;
+                    }
                 }
             }
         }
@@ -96,6 +98,9 @@ namespace LanviTix {
 
                 bool processItem = true;
                 while (!isStopping) {
+                    lock (processingLock) {
+                        processItem = isProcessingEnabled;
+                    }
                     // Wait until there is an item and processing is enabled.
                     while ((_queue.IsEmpty || !processItem) && !isStopping) {
                         Thread.Sleep(EntityChangeProcessor.QUEUESLEEP);
@@ -116,7 +121,7 @@ namespace LanviTix {
                     IReadOnlyCollection<EntityUpdateInfo> change;
                     if (!_queue.TryPeek(out change)) {
                         Logger.Warn("EntityChangeProcessor: queue unexpectedly empty");
-                        break;
+                        continue;
                     }
 
                     Logger.Info("EntityChangeProcessor processing Collection<EntityUpdateInfo>");
@@ -124,8 +129,13 @@ namespace LanviTix {
                     bool processed = entityHandler.HandleEntityUpdates(change, entityTypeFilter);
 
                     // remove it from the queue if it's been fully processed
-                    if (processed && !_queue.TryDequeue(out change)) {
-                        Logger.Warn("EntityChangeProcessor: Could not dequeue completed change!");
+                    if (processed) {
+                        lock (addLock) {
+                            IReadOnlyCollection<EntityUpdateInfo> head;
+                            if (_queue.TryPeek(out head) && ReferenceEquals(head, change) && !_queue.TryDequeue(out change)) {
+                                Logger.Warn("EntityChangeProcessor: Could not dequeue completed change!");
+                            }
+                        }
                     }
                 }
             } catch (System.Exception e) {
