@@ -52,7 +52,7 @@ namespace LanviTix
             Logger.Info("Disabling certificate verification for Genetec server");
 
             ServicePointManager.ServerCertificateValidationCallback += delegate (System.Object sender, System.Security.Cryptography.X509Certificates.X509Certificate cert, System.Security.Cryptography.X509Certificates.X509Chain chain, SslPolicyErrors sslPolicyErrors) {
-                return true;
+                return sslPolicyErrors == SslPolicyErrors.None;
             };
             
             GTEngine.RequestDirectoryCertificateValidation += delegate (System.Object sender, DirectoryCertificateValidationEventArgs e) {
