@@ -1041,8 +1041,8 @@ namespace LanviTix
                         Area a = entity as Area;
                         if (IsNullOrEmpty(a))
                         {
-                            Logger.Info(string.Format("dbChange.PrivDelete.Add: {0}", unid));
-                            dbChange.PrivDelete.Add(unid);
+                            Logger.Info(string.Format("dbChange.DevDelete.Add: {0}", unid));
+                            dbChange.DevDelete.Add(unid);
                             return;
                         }
                         AddOrModArea(dbChange, a);
@@ -1235,6 +1235,11 @@ namespace LanviTix
                             + c.Format.Name + "' " + c.Format.UniqueId + " " + c.Format.FormatId + ": " + e);
                     }
                 }
+            }
+            if (c.Format == null)
+            {
+                Logger.Info("AddOrModCredentialFormat: Credential has no Format: " + c.Guid);
+                return;
             }
             int f = Genetec2z9.Guid2Unid(c.Format.FormatId);
             if (z9TemplateFormat != null)
