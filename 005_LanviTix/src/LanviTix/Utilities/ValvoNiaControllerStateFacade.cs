@@ -106,7 +106,8 @@ namespace LanviTix.Utilities
                 Logger.Warn($"OnDbQueryResp: TryAdd failed");
                 return;
             }
-            _dbQueryRespEvent.Set();
+            lock (_dbQueryRespEvent)
+                Monitor.PulseAll(_dbQueryRespEvent);
         }
 
         public void OnDbChangeResp(IValvoNiaControllerState state, DbChange dbChange, DbChangeResp dbChangeResp)
@@ -117,7 +118,8 @@ namespace LanviTix.Utilities
                 Logger.Warn($"OnDbChangeResp: TryAdd failed");
                 return;
             }
-            _dbChangeRespEvent.Set();
+            lock (_dbChangeRespEvent)
+                Monitor.PulseAll(_dbChangeRespEvent);
         }
 
         public void OnDevActionResp(IValvoNiaControllerState state, DevActionReq devActionReq, DevActionResp devActionResp)
@@ -132,7 +134,8 @@ namespace LanviTix.Utilities
                 Logger.Warn($"OnReportResp: TryAdd failed");
                 return;
             }
-            _reportRespEvent.Set();
+            lock (_reportRespEvent)
+                Monitor.PulseAll(_reportRespEvent);
         }
 
         public void OnEvts(IValvoNiaControllerState state, List<Evt> evts)
@@ -161,6 +164,7 @@ namespace LanviTix.Utilities
         {
             _state.DbQuery(dbQuery);
             var start = DateTime.UtcNow;
+            lock (_dbQueryRespEvent)
             while (true)
             {
                 _databaseQueryResponses.TryRemove(dbQuery.RequestId, out var resp);
@@ -172,7 +176,7 @@ namespace LanviTix.Utilities
                 }
 
                 var remaining = NetworkTimeout - (DateTime.UtcNow - start);
-                if (remaining <= TimeSpan.Zero || !_dbQueryRespEvent.WaitOne(remaining))
+                if (remaining <= TimeSpan.Zero || !Monitor.Wait(_dbQueryRespEvent, remaining))
                     break;
             }
             throw new Exception($"Network Timeout: DbQuery.RequestId={dbQuery.RequestId}");
@@ -182,6 +186,7 @@ namespace LanviTix.Utilities
         {
             _state.DbChange(dbChange);
             var start = DateTime.UtcNow;
+            lock (_dbChangeRespEvent)
             while (true)
             {
                 _databaseChangeRespones.TryRemove(dbChange.RequestId, out var resp);
@@ -192,7 +197,7 @@ namespace LanviTix.Utilities
                     return resp;
                 }
                 var remaining = NetworkTimeout - (DateTime.UtcNow - start);
-                if (remaining <= TimeSpan.Zero || !_dbChangeRespEvent.WaitOne(remaining))
+                if (remaining <= TimeSpan.Zero || !Monitor.Wait(_dbChangeRespEvent, remaining))
                     break;
             }
             throw new Exception($"Network Timeout: DbQuery.RequestId={dbChange.RequestId}");
@@ -202,6 +207,7 @@ namespace LanviTix.Utilities
         {
             _state.ReportReq(reportReq);
             var start = DateTime.UtcNow;
+            lock (_reportRespEvent)
             while (true)
             {
                 _reportResponses.TryRemove(reportReq.RequestId, out var resp);
@@ -212,7 +218,7 @@ namespace LanviTix.Utilities
                     return resp;
                 }
                 var remaining = NetworkTimeout - (DateTime.UtcNow - start);
-                if (remaining <= TimeSpan.Zero || !_reportRespEvent.WaitOne(remaining))
+                if (remaining <= TimeSpan.Zero || !Monitor.Wait(_reportRespEvent, remaining))
                     break;
             }
             throw new Exception($"Network Timeout: DbQuery.RequestId={reportReq.RequestId}");
