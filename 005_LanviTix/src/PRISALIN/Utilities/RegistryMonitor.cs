@@ -105,13 +105,12 @@ namespace PRISALIN.Utilities
             try {
                 int checkVersion = Convert.ToInt32(RegistryUtil.Read(VersionPath, VersionKey, "0"));
                 if (checkVersion > this.CurrentVersion) {
+                    this.CurrentVersion = checkVersion;
                     // Raise RegistryChanged with the new version.
                     RegistryChanged(this, new RegistryUpdatedEventArgs(checkVersion));
-                    this.CurrentVersion = checkVersion;
                 }
             } catch (Exception e) {
                 Logger.Error("Could not check registry for modified configuration settings! " + e.Message);
-                throw e;
             }
         }
     }
