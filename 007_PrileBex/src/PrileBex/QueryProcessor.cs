@@ -129,6 +129,7 @@ namespace PrileBex
                     foreach (ReportEvent reportEvent in reportEventsPage)
                     {
                         if (isQueryCancelled()) { return false; }
+                        if (currentPage * DbPageSizeInRecords + table.Rows.Count >= count) { break; }
 
                         Guid areaGuid;
                         if (query.ReportQueryType == ReportQueryType.AreaActivityReport)
