@@ -35,6 +35,7 @@ namespace PrileBex
         private RegistryUtil RegistryUtil;
         private RegistryMonitor RegistryMonitor;
         private int RegistryVersionConsumed;
+        private bool DriverDisposed;
 
         public Z9GenetecPluginServer()
             : base()
@@ -185,12 +186,16 @@ namespace PrileBex
         /// <summary>
         /// Start driver with new configuration values from registry
         /// </summary>
-        private async void RunNewDriver()
+        private void RunNewDriver()
         {
             Logger.Info("ENTERING DriverGuard");
-            await DriverGuard.WaitAsync();
+            DriverGuard.Wait();
             try
             {
+                if (DriverDisposed)
+                {
+                    return;
+                }
                 Z9Driver?.Stop();
 
                 var config = new LanviTixConfig();
@@ -215,7 +220,16 @@ namespace PrileBex
         {
             Logger.Info("Dispose()");
             AppDomain.CurrentDomain.AssemblyResolve -= OnCurrentDomainAssemblyResolve;
-            Z9Driver?.Stop();
+            DriverGuard.Wait();
+            try
+            {
+                DriverDisposed = true;
+                Z9Driver?.Stop();
+            }
+            finally
+            {
+                DriverGuard.Release();
+            }
             RegistryMonitor?.Dispose();
             Logger.Info("Disposed");
         }
