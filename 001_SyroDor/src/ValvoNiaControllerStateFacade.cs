@@ -92,7 +92,8 @@ namespace SyroDor
                 _logger.Warn("OnDbQueryResp: TryAdd failed");
                 return;
             }
-            _dbQueryRespEvent.Set();
+            lock (_dbQueryRespEvent)
+                Monitor.PulseAll(_dbQueryRespEvent);
         }
 
         public void OnDbChangeResp(IValvoNiaControllerState state, DbChange dbChange, DbChangeResp dbChangeResp)
@@ -103,7 +104,8 @@ namespace SyroDor
                 _logger.Warn("OnDbChangeResp: TryAdd failed");
                 return;
             }
-            _dbChangeRespEvent.Set();
+            lock (_dbChangeRespEvent)
+                Monitor.PulseAll(_dbChangeRespEvent);
         }
 
         public void OnDevActionResp(IValvoNiaControllerState state, DevActionReq devActionReq, DevActionResp devActionResp)
@@ -118,7 +120,8 @@ namespace SyroDor
                 _logger.Warn("OnReportResp: TryAdd failed");
                 return;
             }
-            _reportRespEvent.Set();
+            lock (_reportRespEvent)
+                Monitor.PulseAll(_reportRespEvent);
         }
 
         public void OnPushFileChunkResp(IValvoNiaControllerState state, PushFileChunkReq pushFileChunkReq, PushFileChunkResp pushFileChunkResp)
@@ -257,6 +260,7 @@ namespace SyroDor
             var startTime = DateTime.UtcNow;
             DbQueryResp dbQueryResp;
             TimeSpan remainTime;
+            lock (_dbQueryRespEvent)
             while (true)
             {
                 _databaseQueryResponses.TryRemove(dbQuery, out dbQueryResp);
@@ -269,7 +273,7 @@ namespace SyroDor
                     return dbQueryResp;
                 }
                 remainTime = _networkTimeout - (DateTime.UtcNow - startTime);
-                if ((remainTime <= TimeSpan.Zero) || !_dbQueryRespEvent.WaitOne(remainTime))
+                if ((remainTime <= TimeSpan.Zero) || !Monitor.Wait(_dbQueryRespEvent, remainTime))
                 {
                     break;
                 }
@@ -283,6 +287,7 @@ namespace SyroDor
             var startTime = DateTime.UtcNow;
             DbChangeResp dbChangeResp;
             TimeSpan remainTime;
+            lock (_dbChangeRespEvent)
             while (true)
             {
                 _databaseChangeRespones.TryRemove(dbChange, out dbChangeResp);
@@ -295,7 +300,7 @@ namespace SyroDor
                     return dbChangeResp;
                 }
                 remainTime = _networkTimeout - (DateTime.UtcNow - startTime);
-                if ((remainTime <= TimeSpan.Zero) || !_dbChangeRespEvent.WaitOne(remainTime))
+                if ((remainTime <= TimeSpan.Zero) || !Monitor.Wait(_dbChangeRespEvent, remainTime))
                 {
                     break;
                 }
@@ -309,6 +314,7 @@ namespace SyroDor
             var startTime = DateTime.UtcNow;
             ReportResp reportResp;
             TimeSpan remainTime;
+            lock (_reportRespEvent)
             while (true)
             {
                 _reportResponses.TryRemove(reportReq, out reportResp);
@@ -321,7 +327,7 @@ namespace SyroDor
                     return reportResp;
                 }
                 remainTime = _networkTimeout - (DateTime.UtcNow - startTime);
-                if ((remainTime <= TimeSpan.Zero) || !_reportRespEvent.WaitOne(remainTime))
+                if ((remainTime <= TimeSpan.Zero) || !Monitor.Wait(_reportRespEvent, remainTime))
                 {
                     break;
                 }
