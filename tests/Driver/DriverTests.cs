@@ -109,10 +109,16 @@ namespace Tests.Driver
             WaitUntil(() => Records().Cred.Any(), "the full sync");
 
             var bob = new Cardholder { Name = "Bob" };
+            var hall = new Area { Name = "Hall" };
             SecurityCenter.Put(bob);
+            SecurityCenter.Put(hall);
             SecurityCenter.Remove(_card.Guid);
             WaitUntil(() => Records().CredHolder.Any(h => h.Uuid == bob.Guid.ToString()), "the added cardholder on the bridge");
             WaitUntil(() => !Records().Cred.Any(), "the removed credential deleted on the bridge");
+            WaitUntil(() => Records().Dev.Any(d => d.Uuid == hall.Guid.ToString()), "the added area on the bridge");
+
+            SecurityCenter.Remove(hall.Guid);
+            WaitUntil(() => Records().Dev.All(d => d.Uuid != hall.Guid.ToString()), "the removed area deleted on the bridge");
         }
 
         [Fact]

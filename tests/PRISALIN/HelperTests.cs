@@ -62,6 +62,10 @@ namespace Tests.PRISALIN
 
             bits.Set(7, 1, (byte)(bits.Get(7) ? 0 : 1), BitBuffer.LSB_FIRST);
             Assert.Throws<AnsiIsoBcdFormatterException>(() => formatter.Decode(bits));
+
+            // a facility code with more digits than its element is refused, not written over the card number's
+            read.GetElements()[0].SetValue(new BigInteger(1234));
+            Assert.Throws<AnsiIsoBcdFormatterException>(() => formatter.Encode(bits, read));
         }
 
         // H3: event names come from the string resources, with the sub-code only when the event has one
@@ -95,6 +99,12 @@ namespace Tests.PRISALIN
             Assert.Equal(ActivityState.Active, policy.Assertions[0].ExtDevAspectStatePolicyAssertion.ActivityState);
             Assert.False(string.IsNullOrEmpty(doors[0].Name));
             Assert.Contains(doors[0].Name, policy.Name);
+
+            // without generated key maps and supervisions, and none given, the template still generates its doors
+            var mdi = DevCreationTemplateDataFactoryMgr.ForDevCreationTemplateType(DevCreationTemplateType.IoControllerZ9ValvoniaMdiDdc2Secondary);
+            var mdiData = mdi.CreateTemplateData(null, "en", mdi.CreateDevCreationTemplateParams(DevCreationTemplateType.IoControllerZ9ValvoniaMdiDdc2Secondary),
+                new DevCreationTemplateModifiers { KeyMaps = false, Supervisions = false }, new InMemoryUnidGenerator(), new List<DataLayout>(), new List<Supervision>(), new List<KeyMap>());
+            Assert.Contains(mdiData.GenerateData(null, null).Dev, d => d.DevType == DevType.Door);
         }
     }
 }

@@ -186,14 +186,14 @@ namespace Tests.Plugin
         [Fact]
         public void ACancelledQueryStopsAndAnAnsweredOneSendsItsPages()
         {
-            RunWithRecorder(new DoorActivityQuery(), count: 5, out QueryCompletion answered);
+            RunWithRecorder(new DoorActivityQuery { MaximumResultCount = 3 }, count: 5, out QueryCompletion answered);
             var query = new DoorActivityQuery();
             // the host cancels the next message (ids are sequential) before the plug-in works on it
             SecurityCenter.CancelQuery(plugin, answered.MessageId + 1, query.QueryId);
             var recorder = RunWithRecorder(query, count: 5, out QueryCompletion cancelled);
 
             Assert.True(answered.Succeeded);
-            Assert.Single(SecurityCenter.QueryResults, r => r.MessageId == answered.MessageId);
+            Assert.Equal(3, Assert.Single(SecurityCenter.QueryResults, r => r.MessageId == answered.MessageId).Results.Results.Tables[0].Rows.Count);
             Assert.Equal(answered.MessageId + 1, cancelled.MessageId);
             Assert.True(cancelled.Succeeded);
             Assert.Empty(recorder.Counted);
@@ -265,7 +265,7 @@ namespace Tests.Plugin
             stream.Write(body, 0, body.Length);
         }
 
-        // records the predicates counted and finds no rows; the rest goes to DapperExtensions' own implementor
+        // records the predicates counted and finds as many rows as it counts; the rest goes to DapperExtensions' own implementor
         class Recorder : IDapperImplementor
         {
             readonly int count;
@@ -285,7 +285,7 @@ namespace Tests.Plugin
 
             public IEnumerable<T> GetPage<T>(IDbConnection connection, object predicate, IList<ISort> sort, int page, int resultsPerPage, IDbTransaction transaction, int? commandTimeout, bool buffered) where T : class
             {
-                return Enumerable.Empty<T>();
+                return Enumerable.Range(0, count).Select(_ => Activator.CreateInstance<T>()).ToList();
             }
 
             public ISqlGenerator SqlGenerator => Inner.SqlGenerator;
