@@ -239,10 +239,11 @@ namespace BridgeStandIn
             if (evtControl.EvtFlowControlCase == EvtControl.EvtFlowControlOneofCase.EvtFlowControl)
             {
                 Print($"EvtControl {evtControl.EvtFlowControl}");
-                client.Evts = evtControl.EvtFlowControl == EvtFlowControl.StartContinuous;
-                if (evtControl.EvtFlowControl != EvtFlowControl.StopContinuous)
+                // under the lock AddEvt takes, so that an event added meanwhile is sent once
+                lock (_evts)
                 {
-                    lock (_evts)
+                    client.Evts = evtControl.EvtFlowControl == EvtFlowControl.StartContinuous;
+                    if (evtControl.EvtFlowControl != EvtFlowControl.StopContinuous)
                     {
                         SendEvts(client, _evts.Values.ToList());
                     }
