@@ -42,8 +42,8 @@ namespace Host
         {
             var options = ParseOptions(args);
             string exeDir = AppDomain.CurrentDomain.BaseDirectory;
-            string serverPlugin = Option(options, "server-plugin", DefaultPath(exeDir, "PrileBex.dll", "007_PrileBex"));
-            string clientModule = Option(options, "client-module", DefaultPath(exeDir, "JalviBex.dll", "006_JalviBex"));
+            string serverPlugin = Option(options, "server-plugin", DefaultPath(exeDir, "PrileBex.dll", "PrileBex"));
+            string clientModule = Option(options, "client-module", DefaultPath(exeDir, "JalviBex.dll", "JalviBex"));
             string connectionString = Option(options, "database", "Data Source=localhost;Initial Catalog=Z9GenetecPlugin;User ID=sa;Password=;Connect Timeout=3");
             SecurityCenter.Server = Option(options, "server", "localhost");
             SecurityCenter.UserName = Option(options, "user", null);
