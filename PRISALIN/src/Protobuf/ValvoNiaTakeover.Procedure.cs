@@ -169,7 +169,7 @@ namespace PRISALIN.Protobuf
                 throw new Exception("EvtDevRef missing: devUse");
             }
 
-            int expectedDevUse = 44;
+            int expectedDevUse = (int) DevUse.IoControllerSecondary;
             int controllerDevUse = (int) this.authenticationResult.evtDevRef.devUse;
             if (controllerDevUse != expectedDevUse)
             {
