@@ -332,7 +332,7 @@ namespace PRISALIN.Protobuf
             const string hostPortKey = "config.hostPort";
             val = callbackHostPort.ToString();
             // Update config.hostPort if needed; true when it was already set.
-            bool configHostPortUpdate = !AddToOrUpdateDbMetadata(hostPortKey, val,
+            bool configHostPortAlreadySet = !AddToOrUpdateDbMetadata(hostPortKey, val,
                 dbMetadataKeyValuePairsAsMap, dbMetadata, this.logPrefix);
 
             AddToOrUpdateDbMetadata("setupWizardRun", "true", dbMetadataKeyValuePairsAsMap,
@@ -402,7 +402,7 @@ namespace PRISALIN.Protobuf
             bool shouldSetSecondaryDateTime =
                 timeDiff > SET_SECONDARY_TIME_DIFF_THRESHOLD_MILLIS;
 
-            if (alreadySecondaryForThisPrimary && configHostPortUpdate && !timeZoneNeedsUpdate)
+            if (alreadySecondaryForThisPrimary && configHostPortAlreadySet && !timeZoneNeedsUpdate)
             {
                 // Just issue "terminate"
                 Logger.Debug(
