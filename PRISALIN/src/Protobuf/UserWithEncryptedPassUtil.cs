@@ -77,8 +77,7 @@ namespace PRISALIN.Protobuf
             byte[] encryptedPasswordBytes = StringToByteArray(encryptedPasswordHex);
             byte[] secondHash = Hash(encryptedPasswordBytes.Take(NUM_SALT_BYTES).ToArray(), username, password);
 
-            bool areEqual = (encryptedPasswordBytes.SequenceEqual(secondHash));
-            return areEqual;
+            return encryptedPasswordBytes.SequenceEqual(secondHash);
         }
 
         private static byte[] GenerateSalt(int len)
