@@ -1,5 +1,5 @@
 /*
- * Jobs E1-E4 of the configuration editor (002), through MainForm itself: the form is shown, its
+ * The configuration editor, through MainForm itself: the form is shown, its
  * controls are filled and its buttons clicked, and the registry is read back with RegistryUtil.
  * The editor's root is fixed (RegistryConstants_renrara), so each test saves the values the editor
  * uses, starts without them and puts the saved ones back afterwards. Message boxes are answered

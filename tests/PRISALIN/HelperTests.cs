@@ -11,7 +11,7 @@ namespace Tests.PRISALIN
 {
     public class HelperTests
     {
-        // H1: dates and card numbers survive the trip .NET value -> message -> wire -> message -> .NET value
+        // dates and card numbers survive the trip .NET value -> message -> wire -> message -> .NET value
         [Fact]
         public void ProtoUtilConvertsDatesAndCardNumbersBothWays()
         {
@@ -24,7 +24,7 @@ namespace Tests.PRISALIN
             Assert.Throws<OverflowException>(() => ValvoNiaProtoUtil.ToLong(ulong.MaxValue.ToBigIntegerData()));
         }
 
-        // H2: a card read in an ANSI/ISO BCD format encodes to bits and decodes back; a flipped bit is refused
+        // a card read in an ANSI/ISO BCD format encodes to bits and decodes back; a flipped bit is refused
         [Fact]
         public void AnsiIsoBcdFormatEncodesAndDecodesACard()
         {
@@ -68,7 +68,7 @@ namespace Tests.PRISALIN
             Assert.Throws<AnsiIsoBcdFormatterException>(() => formatter.Encode(bits, read));
         }
 
-        // H3: event names come from the string resources, with the sub-code only when the event has one
+        // event names come from the string resources, with the sub-code only when the event has one
         [Fact]
         public void EventsAreNamedFromTheStringResources()
         {
@@ -80,7 +80,7 @@ namespace Tests.PRISALIN
             Assert.Equal("Ann Lee, 42", StringFormatter.CredHolderAndCredToStr(new EvtCredHolderRef { First = "Ann", Last = "Lee" }, new EvtCredRef { CredNum = 42UL.ToBigIntegerData() }));
         }
 
-        // H4: templates and common policies get the sub-messages they write into (InitRequired)
+        // templates and common policies get the sub-messages they write into (InitRequired)
         [Fact]
         public void DeviceTemplateAndPoliciesGetTheirRequiredParts()
         {

@@ -11,7 +11,7 @@ namespace Tests.PRISALIN
 {
     public class MessageRoundTripTests
     {
-        // R1: every message class of the protocol library writes, parses back through its own
+        // Every message class of the protocol library writes, parses back through its own
         // Parser and equals what was written, with CalculateSize matching the bytes written.
         [Fact]
         public void EveryMessageWritesAndParsesBackEqual()

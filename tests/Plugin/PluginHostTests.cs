@@ -1,5 +1,5 @@
 /*
- * Jobs P1, P6, P7 and P9 of the server plug-in (007), through the calls the security center makes,
+ * The server plug-in, through the calls the security center makes,
  * with the SDK stand-in's SecurityCenter as the host. There is no SQL Server here: the query answers
  * are read from the host's records; where the filters must be seen, a TDS listener on a loopback port
  * answers the log-in only and DapperExtensions' implementor is swapped for one that records what

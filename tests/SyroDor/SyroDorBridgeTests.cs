@@ -18,7 +18,7 @@ using Xunit;
 
 namespace Tests.SyroDor
 {
-    // The jobs S1-S5 through the library's facade against the bridge stand-in over loopback (plain TCP)
+    // The library, through its facade, against the bridge stand-in over loopback (plain TCP)
     public class SyroDorBridgeTests : IDisposable
     {
         private const int Panel = 3;
@@ -87,7 +87,7 @@ namespace Tests.SyroDor
         private int DoorUnid => Utilities.CreateDevUnid(Utilities.DeviceType.Door, Panel, Reader);
 
         [Fact]
-        public void S1_ConnectingWithThePasswordStoresTheControllerRecord()
+        public void ConnectingWithThePasswordStoresTheControllerRecord()
         {
             var controller = _bridge.Store.FindDev(_facade.ControllerUnid);
             Assert.Equal(Panel.ToString(), controller.Tag);
@@ -96,7 +96,7 @@ namespace Tests.SyroDor
         }
 
         [Fact]
-        public void S2_EachRecordActionChangesWhatTheBridgeAnswers()
+        public void EachRecordActionChangesWhatTheBridgeAnswers()
         {
             Perform(new SetTimezoneAction(_facade.ControllerUnid, "Europe/Paris", true));
             Assert.Equal("Europe/Paris", Query(q => q.DevUnids.Add(_facade.ControllerUnid)).Dev[0].TimeZone);
@@ -143,7 +143,7 @@ namespace Tests.SyroDor
         }
 
         [Fact]
-        public void S3_EventsAreFilteredNamedQueuedAndConsumed()
+        public void EventsAreFilteredNamedQueuedAndConsumed()
         {
             var previous = DeviceSetting.EventProcessing;
             DeviceSetting.EventProcessing = new ForwardNoSystemMessages();
@@ -178,7 +178,7 @@ namespace Tests.SyroDor
         }
 
         [Fact]
-        public void S4_DoorStatusFollowsTheDeviceStateRecords()
+        public void DoorStatusFollowsTheDeviceStateRecords()
         {
             _bridge.SetDevState(DoorUnid, DevAspect.DoorForced, ActivityState.Active);
             Assert.True(WaitFor(() => _facade.DoorStatusTracker.GetDoorStatus(Reader)?.ForcedOpen == true));
@@ -189,7 +189,7 @@ namespace Tests.SyroDor
         }
 
         [Fact]
-        public void S5_StatusReportCopiesTheBridgeReport()
+        public void StatusReportCopiesTheBridgeReport()
         {
             Perform(new AddModifyCredentialAction(new Badge(9, 5151, 0, DateTime.Today, DateTime.Today.AddYears(1), "", false, false, null, new int[0])));
 

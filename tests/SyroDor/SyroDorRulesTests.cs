@@ -32,7 +32,7 @@ namespace Tests.SyroDor
             Assert.ThrowsAny<ArgumentException>(() => Utilities.CreateDevUnid(Utilities.DeviceType.Door, 1, 1000));
         }
 
-        // S6: the template unid generator hands out the same unids the actions compute
+        // the template unid generator hands out the same unids the actions compute
         [Fact]
         public void TemplateUnidGeneratorFollowsTheDevUnidEncoding()
         {
