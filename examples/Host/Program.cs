@@ -1,5 +1,5 @@
-// Example host: does the security center's part for the server plug-in (007) and the security desk's part
-// for the client module (006), with the SDK stand-in. It reads one line per entity, custom-field value or
+// Example host: does the security center's part for the server plug-in (PrileBex) and the security desk's part
+// for the client module (JalviBex), with the SDK stand-in. It reads one line per entity, custom-field value or
 // change from standard input (see example-input.txt) and prints what the plug-in sends back.
 using System;
 using System.Collections;

@@ -18,7 +18,7 @@ namespace Tests.Connection
     /// <summary>
     /// The controller connection (PRISALIN.Protobuf.ValvoNiaControllerStateMgr) against the bridge
     /// stand-in over loopback TLS. With BRIDGE_CERT set (.ci/run: a PKCS#12 the machine trusts) the
-    /// client validates it as 005 does (Tls_1_2_SslSettings); otherwise the tests make a certificate
+    /// client validates it as the driver does (Tls_1_2_SslSettings); otherwise the tests make a certificate
     /// and map it by thumbprint.
     /// </summary>
     public class ControllerConnectionTests : IDisposable

@@ -19,7 +19,7 @@ using Door = Genetec.Sdk.Entities.Door;
 namespace Tests.Driver
 {
     /// <summary>
-    /// The driver (005 LanviTix.LanviTix) with the SDK stand-in's directory and the bridge stand-in over loopback TLS.
+    /// The driver (LanviTix.LanviTix) with the SDK stand-in's directory and the bridge stand-in over loopback TLS.
     /// The bridge's certificate must be one the machine trusts (BRIDGE_CERT, as .ci/run makes it): the driver
     /// validates it as it would a real bridge's.
     /// </summary>
@@ -157,7 +157,7 @@ namespace Tests.Driver
         [Fact]
         public void StartWithoutASecurityCenterHostFailsQuietlyAndStopsTwice()
         {
-            StartDriver("secret", gtHost: ""); // the engine refuses the log-on at once: 007 starts it in an async void
+            StartDriver("secret", gtHost: ""); // the engine refuses the log-on at once: PrileBex starts it in an async void
             _driver.Stop();
             _driver.Stop();
             Assert.Empty(Records().Dev);
