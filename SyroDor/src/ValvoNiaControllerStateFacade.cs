@@ -205,31 +205,31 @@ namespace SyroDor
 
         private static void LogEvent(Evt evt, DateTime hwDateTime)
         {
-            string poll = string.Empty;
+            string devRef = string.Empty;
             if (evt.EvtDevRef != null)
             {
-                poll = "Dev[";
+                devRef = "Dev[";
                 if (evt.EvtDevRef.DevTypeCase == EvtDevRef.DevTypeOneofCase.DevType)
                 {
-                    poll += " devType=" + evt.EvtDevRef.DevType;
+                    devRef += " devType=" + evt.EvtDevRef.DevType;
                 }
                 if (evt.EvtDevRef.NameCase == EvtDevRef.NameOneofCase.Name)
                 {
-                    poll += " name=" + evt.EvtDevRef.Name;
+                    devRef += " name=" + evt.EvtDevRef.Name;
                 }
                 if (evt.EvtDevRef.UnidCase == EvtDevRef.UnidOneofCase.Unid)
                 {
-                    poll += " unid=" + evt.EvtDevRef.Unid;
+                    devRef += " unid=" + evt.EvtDevRef.Unid;
                 }
                 if (evt.EvtDevRef.TagCase == EvtDevRef.TagOneofCase.Tag)
                 {
-                    poll += " tag=" + evt.EvtDevRef.Tag;
+                    devRef += " tag=" + evt.EvtDevRef.Tag;
                 }
                 if (evt.EvtDevRef.AddressCase == EvtDevRef.AddressOneofCase.Address)
                 {
-                    poll += " address=" + evt.EvtDevRef.Address;
+                    devRef += " address=" + evt.EvtDevRef.Address;
                 }
-                poll += "]";
+                devRef += "]";
             }
 
             // Add EvtSubCode if exist
@@ -241,7 +241,7 @@ namespace SyroDor
 
             _logger.Info($"Evt: evtCode={evt.EvtCode} " +
                 $"{((evtSubCode != string.Empty) ? $"evtSubCode={evtSubCode} " : string.Empty)} " +
-                $"hwTime={hwDateTime} dev={poll}");
+                $"hwTime={hwDateTime} dev={devRef}");
         }
 
         public void OnDevStateRecords(IValvoNiaControllerState state, List<DevStateRecord> devStateRecords)
