@@ -178,12 +178,12 @@ namespace SyroDor
                     {
                         credNumber = (long)ValvoNiaProtoUtil.ToLong(evt.EvtCredRef?.CredNum);
                     }
-                    long? issueCodes = null;
+                    long? issueCode = null;
                     if (evt.EvtCredRef?.IssueCode != null)
                     {
-						issueCodes = (long)ValvoNiaProtoUtil.ToLong(evt.EvtCredRef?.IssueCode);
+						issueCode = (long)ValvoNiaProtoUtil.ToLong(evt.EvtCredRef?.IssueCode);
 					}
-                    _events.Enqueue(new Event(hwDateTime, evt.EvtCode, evtSubCode, address, credNumber, issueCodes, (int)(evt.EvtCredRef?.FacilityCode == null ? 0 : evt.EvtCredRef?.FacilityCode), evt.Unid, name));
+                    _events.Enqueue(new Event(hwDateTime, evt.EvtCode, evtSubCode, address, credNumber, issueCode, (int)(evt.EvtCredRef?.FacilityCode == null ? 0 : evt.EvtCredRef?.FacilityCode), evt.Unid, name));
                     
                 }
                 else
