@@ -176,12 +176,12 @@ namespace SyroDor
                     long? credNumber = null;
                     if (evt.EvtCredRef?.CredNum != null)
                     {
-                        credNumber = (long)ValvoNiaProtoUtil.ToLong(evt.EvtCredRef?.CredNum);
+                        credNumber = ValvoNiaProtoUtil.ToLong(evt.EvtCredRef?.CredNum);
                     }
                     long? issueCode = null;
                     if (evt.EvtCredRef?.IssueCode != null)
                     {
-						issueCode = (long)ValvoNiaProtoUtil.ToLong(evt.EvtCredRef?.IssueCode);
+						issueCode = ValvoNiaProtoUtil.ToLong(evt.EvtCredRef?.IssueCode);
 					}
                     _events.Enqueue(new Event(hwDateTime, evt.EvtCode, evtSubCode, address, credNumber, issueCode, (int)(evt.EvtCredRef?.FacilityCode == null ? 0 : evt.EvtCredRef?.FacilityCode), evt.Unid, name));
                     
