@@ -168,12 +168,12 @@ namespace Z9Genetec.Plugin.Persistence
         {
             Logger.Debug("Counting ReportEvents");
             Logger.Debug("Creating predicates");
-            var getSortedEvents = PredicatesForValues(timeRange, filterBegin, filterEnd, eventsFilter, cardHolderFilter,
+            var filter = PredicatesForValues(timeRange, filterBegin, filterEnd, eventsFilter, cardHolderFilter,
                 credentialFilter, doorFilter, areaFilter);
             Logger.Debug("Querying database for count");
             using (var conn = GetNewConnection())
             {
-                return conn.Count<ModelReportEvent>(getSortedEvents);
+                return conn.Count<ModelReportEvent>(filter);
             }
         }
 
@@ -184,14 +184,14 @@ namespace Z9Genetec.Plugin.Persistence
             Logger.Debug("Getting ReportEvents");
             Logger.Debug("Creating predicates");
 
-            var getSortedEvents = PredicatesForValues(timeRange, filterBegin, filterEnd, eventsFilter, cardHolderFilter,
+            var filter = PredicatesForValues(timeRange, filterBegin, filterEnd, eventsFilter, cardHolderFilter,
                 credentialFilter, doorFilter, areaFilter);
 
             Logger.Debug("Querying database");
             using (var conn = GetNewConnection())
             {
                 var reportEvents = conn
-                    .GetPage<ModelReportEvent>(getSortedEvents, PrimaryKeySort, page, resultsPerPage);
+                    .GetPage<ModelReportEvent>(filter, PrimaryKeySort, page, resultsPerPage);
 
                 return Mapper.Map<IEnumerable<ModelReportEvent>, IEnumerable<ReportEvent>>(reportEvents);
             }
@@ -201,7 +201,7 @@ namespace Z9Genetec.Plugin.Persistence
             bool filterEndTime, ICollection<EventType> eventsFilter, ICollection<Guid> cardHolderFilter, 
             ICollection<Guid> credentialFilter, ICollection<Guid> doorFilter, ICollection<Guid> areaFilter)
         {
-            var eventsPage = new PredicateGroup
+            var filter = new PredicateGroup
             {
                 Operator = GroupOperator.And,
                 Predicates = new List<IPredicate>()
@@ -209,7 +209,7 @@ namespace Z9Genetec.Plugin.Persistence
 
             if (filterBeginTime)
             {
-                eventsPage.Predicates.Add(
+                filter.Predicates.Add(
                     Predicates.Field<ModelReportEvent>(f => f.Timestamp, Operator.Gt, timeRange.DateTime));
             }
             
@@ -218,7 +218,7 @@ namespace Z9Genetec.Plugin.Persistence
                 var endDateTime = EndDateTime(timeRange);
                 if (endDateTime != DateTime.MaxValue)
                 {
-                    eventsPage.Predicates.Add(
+                    filter.Predicates.Add(
                         Predicates.Field<ModelReportEvent>(f => f.Timestamp, Operator.Lt, endDateTime));
                 }
             }
@@ -226,30 +226,30 @@ namespace Z9Genetec.Plugin.Persistence
 
             if(eventsFilter.Count > 0)
             { 
-                    eventsPage.Predicates.Add(
+                    filter.Predicates.Add(
                             Predicates.Field<ModelReportEvent>(f => f.EventType, Operator.Eq, eventsFilter));
             }
 
             if (cardHolderFilter != null && cardHolderFilter.Count > 0)
             {
-                eventsPage.Predicates.Add(Predicates.Field<ModelReportEvent>(f => f.CardholderGuid, Operator.Eq, cardHolderFilter));
+                filter.Predicates.Add(Predicates.Field<ModelReportEvent>(f => f.CardholderGuid, Operator.Eq, cardHolderFilter));
             }
             if (credentialFilter != null && credentialFilter.Count > 0)
             {
-                eventsPage.Predicates.Add(Predicates.Field<ModelReportEvent>(f => f.CredentialGuid, Operator.Eq, credentialFilter));
+                filter.Predicates.Add(Predicates.Field<ModelReportEvent>(f => f.CredentialGuid, Operator.Eq, credentialFilter));
             }
             
             if (doorFilter.Count > 0)
             {
-                eventsPage.Predicates.Add(Predicates.Field<ModelReportEvent>(f => f.SourceGuid, Operator.Eq, doorFilter));
+                filter.Predicates.Add(Predicates.Field<ModelReportEvent>(f => f.SourceGuid, Operator.Eq, doorFilter));
             }
 
             if (areaFilter.Count > 0)
             {
-                eventsPage.Predicates.Add(
+                filter.Predicates.Add(
                     Predicates.Field<ModelReportEvent>(f => f.AreaGuid, Operator.Eq, areaFilter));
             }
-            return eventsPage;
+            return filter;
         }
 
 
