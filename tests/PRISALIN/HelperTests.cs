@@ -17,9 +17,9 @@ namespace Tests.PRISALIN
         {
             var when = new DateTime(2024, 2, 29, 23, 59, 58);
             var cred = new EvtCredRef { CredNum = 4294967295UL.ToBigIntegerData(), IssueCode = ValvoNiaProtoUtil.ToBigIntegerData(0UL) };
-            var evt = EvtCredRef.Parser.ParseFrom(cred.ToByteArray());
-            Assert.Equal(4294967295L, ValvoNiaProtoUtil.ToLong(evt.CredNum));
-            Assert.Equal(0L, ValvoNiaProtoUtil.ToLong(evt.IssueCode));
+            var parsed = EvtCredRef.Parser.ParseFrom(cred.ToByteArray());
+            Assert.Equal(4294967295L, ValvoNiaProtoUtil.ToLong(parsed.CredNum));
+            Assert.Equal(0L, ValvoNiaProtoUtil.ToLong(parsed.IssueCode));
             Assert.Equal(when, ValvoNiaProtoUtil.ToDateTime(DateTimeData.Parser.ParseFrom(when.ToDateTimeData().ToByteArray())));
             Assert.Throws<OverflowException>(() => ValvoNiaProtoUtil.ToLong(ulong.MaxValue.ToBigIntegerData()));
         }
