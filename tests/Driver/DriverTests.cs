@@ -157,7 +157,7 @@ namespace Tests.Driver
         [Fact]
         public void StartWithoutASecurityCenterHostFailsQuietlyAndStopsTwice()
         {
-            StartDriver("secret", gtHost: ""); // the engine refuses the log-on at once: PrileBex starts it in an async void
+            StartDriver("secret", gtHost: ""); // the engine refuses the log-on at once
             _driver.Stop();
             _driver.Stop();
             Assert.Empty(Records().Dev);
