@@ -344,27 +344,27 @@ namespace LanviTix
                         Logger.Debug("PerformSelectiveDelete: Cred unid=" + c.Unid + ": deleteFromZ9=true: no UUID");
                     }
                     // Does Guid match Unid? Might not, if z9 device has data from another source.
-                    else if (!Guid.TryParse(c.Uuid, out Guid chGuid))
+                    else if (!Guid.TryParse(c.Uuid, out Guid credGuid))
                     {
                         deleteFromZ9 = true;
                         Logger.Debug("PerformSelectiveDelete: Cred unid=" + c.Unid + ": deleteFromZ9=true: Invalid UUID: " + c.Uuid);
                     }
-                    else if (c.Unid != Genetec2z9.Guid2Unid(chGuid))
+                    else if (c.Unid != Genetec2z9.Guid2Unid(credGuid))
                     {
                         deleteFromZ9 = true;
-                        Logger.Debug("PerformSelectiveDelete: Cred unid=" + c.Unid + ": deleteFromZ9=true: unid does not match Guid2Unid: " + c.Uuid + " expected: " + Genetec2z9.Guid2Unid(chGuid));
+                        Logger.Debug("PerformSelectiveDelete: Cred unid=" + c.Unid + ": deleteFromZ9=true: unid does not match Guid2Unid: " + c.Uuid + " expected: " + Genetec2z9.Guid2Unid(credGuid));
                     }
                     else
                     {
                         // Ask Genetec if the source entity exists
-                        deleteFromZ9 = IsNullOrEmpty((Credential)gtEngine.GetEntity(chGuid));
+                        deleteFromZ9 = IsNullOrEmpty((Credential)gtEngine.GetEntity(credGuid));
                         if (deleteFromZ9)
                         {
-                            Logger.Debug("PerformSelectiveDelete: Cred unid=" + c.Unid + ": deleteFromZ9=true: Not found in Genetec: " + chGuid);
+                            Logger.Debug("PerformSelectiveDelete: Cred unid=" + c.Unid + ": deleteFromZ9=true: Not found in Genetec: " + credGuid);
                         }
                         else
                         {
-                            Logger.Debug("PerformSelectiveDelete: Cred unid=" + c.Unid + ": deleteFromZ9=false: Found in Genetec: " + chGuid);
+                            Logger.Debug("PerformSelectiveDelete: Cred unid=" + c.Unid + ": deleteFromZ9=false: Found in Genetec: " + credGuid);
                         }
                     }
                     if (deleteFromZ9)
@@ -1332,19 +1332,19 @@ namespace LanviTix
 
         private void AddOrModAccessRule(DbChange dbChange, AccessRule ar)
         {
-            Priv z9Schedule = null;
+            Priv z9Priv = null;
             try
             {
-                z9Schedule = gt2z9.MakeDoorPrivUpdate(ar, gtEngine);
+                z9Priv = gt2z9.MakeDoorPrivUpdate(ar, gtEngine);
             }
             catch (Exception e)
             {
                 Logger.Warn(string.Format("AddOrModAccessRule: Exception processing object: '{0}' {1}: {2}", ar.Name, ar.Guid, e));
             }
-            if (z9Schedule != null)
+            if (z9Priv != null)
             {
                 Logger.Info(string.Format("AddOrModAccessRule: adding AccessRule as Priv to DbChange: '{0}' {1}", ar.Name, ar.Guid));
-                dbChange.Priv.Add(z9Schedule);
+                dbChange.Priv.Add(z9Priv);
             }
             else
             {
@@ -1355,19 +1355,19 @@ namespace LanviTix
 
         private void AddOrModArea(DbChange dbChange, Area a)
         {
-            Dev z9Schedule = null;
+            Dev z9Area = null;
             try
             {
-                z9Schedule = gt2z9.MakeControlledAreaUpdate(a, gtEngine);
+                z9Area = gt2z9.MakeControlledAreaUpdate(a, gtEngine);
             }
             catch (Exception e)
             {
                 Logger.Warn(string.Format("AddOrModArea: Exception processing object: '{0}' {1}: {2}", a.Name, a.Guid, e));
             }
-            if (z9Schedule != null)
+            if (z9Area != null)
             {
                 Logger.Info(string.Format("AddOrModArea: adding Area as Dev to DbChange: '{0}' {1}", a.Name, a.Guid));
-                dbChange.Dev.Add(z9Schedule);
+                dbChange.Dev.Add(z9Area);
             }
             else
             {
@@ -1378,19 +1378,19 @@ namespace LanviTix
 
         private void AddOrModHolderGroup(DbChange dbChange, CardholderGroup g)
         {
-            Priv z9Schedule = null;
+            Priv z9Role = null;
             try
             {
-                z9Schedule = gt2z9.MakeRoleUpdate(g, gtEngine);
+                z9Role = gt2z9.MakeRoleUpdate(g, gtEngine);
             }
             catch (Exception e)
             {
                 Logger.Warn(string.Format("AddOrModHolderGroup: Exception processing object: '{0}' {1}: {2}", g.Name, g.Guid, e));
             }
-            if (z9Schedule != null)
+            if (z9Role != null)
             {
                 Logger.Info(string.Format("AddOrModHolderGroup: adding CardholderGroup as Dev to DbChange: '{0}' {1}", g.Name, g.Guid));
-                dbChange.Priv.Add(z9Schedule);
+                dbChange.Priv.Add(z9Role);
             }
             else
             {
