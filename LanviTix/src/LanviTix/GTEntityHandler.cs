@@ -427,16 +427,16 @@ namespace LanviTix
                     {
                         Cardholder ch = entity as Cardholder;
                         Logger.Debug("     Rules:");
-                        foreach (Guid rule in ch.AccessRules)
+                        foreach (Guid ruleGuid in ch.AccessRules)
                         {
-                            AccessRule cre = gtEngine.GetEntity(rule) as AccessRule;
-                            Logger.Debug("          " + cre.Name);
+                            AccessRule rule = gtEngine.GetEntity(ruleGuid) as AccessRule;
+                            Logger.Debug("          " + rule.Name);
                         }
                         Logger.Debug("     Groups:");
-                        foreach (Guid g in ch.Groups)
+                        foreach (Guid groupGuid in ch.Groups)
                         {
-                            CardholderGroup cre = gtEngine.GetEntity(g) as CardholderGroup;
-                            Logger.Debug("          " + cre.Name);
+                            CardholderGroup group = gtEngine.GetEntity(groupGuid) as CardholderGroup;
+                            Logger.Debug("          " + group.Name);
                         }
                     }
                     else if (entity.EntityType == EntityType.Credential)
@@ -493,17 +493,17 @@ namespace LanviTix
                         }
                         else if (f is Genetec.Sdk.Credentials.CustomCredentialFormat)
                         {
-                            Genetec.Sdk.Credentials.CustomCredentialFormat wFormat = f as Genetec.Sdk.Credentials.CustomCredentialFormat;
+                            Genetec.Sdk.Credentials.CustomCredentialFormat customFormat = f as Genetec.Sdk.Credentials.CustomCredentialFormat;
                             Logger.Debug("          Class: CustomCredentialFormat");
-                            Logger.Debug("               Name: " + wFormat.Name);
-                            Logger.Debug(string.Format("               Type: {0}", wFormat.Type));
-                            Logger.Debug("               UniqueId: " + wFormat.UniqueId);
-                            Logger.Debug("               RawData: " + wFormat.RawData);
+                            Logger.Debug("               Name: " + customFormat.Name);
+                            Logger.Debug(string.Format("               Type: {0}", customFormat.Type));
+                            Logger.Debug("               UniqueId: " + customFormat.UniqueId);
+                            Logger.Debug("               RawData: " + customFormat.RawData);
                             Logger.Debug("               UnfixedFields:");
-                            foreach (string s in wFormat.UnfixedFields)
+                            foreach (string s in customFormat.UnfixedFields)
                             {
                                 Logger.Debug("                    " + s);
-                                Logger.Debug("                      value=" + wFormat.Values[s]);
+                                Logger.Debug("                      value=" + customFormat.Values[s]);
                             }
                         }
                         else if (f is Genetec.Sdk.Credentials.KeypadCredentialFormat)
@@ -520,16 +520,16 @@ namespace LanviTix
                         Door d = entity as Door;
                         Logger.Debug("      '" + d.Name + "'");
                         Logger.Debug("     Areas:");
-                        foreach (Guid rule in d.Areas)
+                        foreach (Guid areaGuid in d.Areas)
                         {
-                            Area cre = gtEngine.GetEntity(rule) as Area;
-                            Logger.Debug("          " + cre.Name);
+                            Area area = gtEngine.GetEntity(areaGuid) as Area;
+                            Logger.Debug("          " + area.Name);
                         }
                         Logger.Debug("     Rules:");
-                        foreach (Guid rule in d.AccessRules)
+                        foreach (Guid ruleGuid in d.AccessRules)
                         {
-                            AccessRule cre = gtEngine.GetEntity(rule) as AccessRule;
-                            Logger.Debug("          " + cre.Name);
+                            AccessRule rule = gtEngine.GetEntity(ruleGuid) as AccessRule;
+                            Logger.Debug("          " + rule.Name);
                         }
                     }
                     else if (entity.EntityType == EntityType.AccessPoint)
@@ -545,10 +545,10 @@ namespace LanviTix
                         AccessPointGroup apg = gtEngine.GetEntity(ap.AccessPointGroup) as AccessPointGroup;
                         Logger.Debug("     Group: " + apg.Name);
                         Logger.Debug("     Rules:");
-                        foreach (Guid rule in ap.AccessRules)
+                        foreach (Guid ruleGuid in ap.AccessRules)
                         {
-                            AccessRule cre = gtEngine.GetEntity(rule) as AccessRule;
-                            Logger.Debug("          " + cre.Name);
+                            AccessRule rule = gtEngine.GetEntity(ruleGuid) as AccessRule;
+                            Logger.Debug("          " + rule.Name);
                         }
                         Door d = gtEngine.GetEntity(ap.Door) as Door;
                         if (d != null)
@@ -556,52 +556,52 @@ namespace LanviTix
                             Logger.Debug("     Door: " + d?.Name);
                             Logger.Debug("     having...");
                             Logger.Debug("     Areas:");
-                            foreach (Guid rule in d.Areas)
+                            foreach (Guid areaGuid in d.Areas)
                             {
-                                Area cre = gtEngine.GetEntity(rule) as Area;
-                                Logger.Debug("          " + cre.Name);
+                                Area area = gtEngine.GetEntity(areaGuid) as Area;
+                                Logger.Debug("          " + area.Name);
                             }
                             Logger.Debug("     Rules:");
-                            foreach (Guid rule in d.AccessRules)
+                            foreach (Guid ruleGuid in d.AccessRules)
                             {
-                                AccessRule cre = gtEngine.GetEntity(rule) as AccessRule;
-                                Logger.Debug("          " + cre.Name);
+                                AccessRule rule = gtEngine.GetEntity(ruleGuid) as AccessRule;
+                                Logger.Debug("          " + rule.Name);
                             }
                         }
                     }
                     else if (entity.EntityType == EntityType.Area)
                     {
-                        Area d = entity as Area;
-                        Logger.Debug("      " + d.Name);
+                        Area area = entity as Area;
+                        Logger.Debug("      " + area.Name);
                         Logger.Debug("     Rules:");
-                        foreach (Guid rule in d.AccessRules)
+                        foreach (Guid ruleGuid in area.AccessRules)
                         {
-                            AccessRule cre = gtEngine.GetEntity(rule) as AccessRule;
-                            Logger.Debug("          " + cre.Name);
+                            AccessRule rule = gtEngine.GetEntity(ruleGuid) as AccessRule;
+                            Logger.Debug("          " + rule.Name);
                         }
                         Logger.Debug("     AllDoors:");
-                        foreach (Guid att in d.AllDoors)
+                        foreach (Guid doorGuid in area.AllDoors)
                         {
-                            Door cre = gtEngine.GetEntity(att) as Door;
-                            Logger.Debug("          " + cre.Name);
+                            Door door = gtEngine.GetEntity(doorGuid) as Door;
+                            Logger.Debug("          " + door.Name);
                         }
                         Logger.Debug("     PerimeterDoors:");
-                        foreach (Guid att in d.PerimeterDoors)
+                        foreach (Guid doorGuid in area.PerimeterDoors)
                         {
-                            Door cre = gtEngine.GetEntity(att) as Door;
-                            Logger.Debug("          " + cre.Name);
+                            Door door = gtEngine.GetEntity(doorGuid) as Door;
+                            Logger.Debug("          " + door.Name);
                         }
                         Logger.Debug("     Entry APs:");
-                        foreach (Guid att in d.EntryAccessPoints)
+                        foreach (Guid apGuid in area.EntryAccessPoints)
                         {
-                            AccessPoint cre = gtEngine.GetEntity(att) as AccessPoint;
-                            Logger.Debug("          " + cre.Name);
+                            AccessPoint accessPoint = gtEngine.GetEntity(apGuid) as AccessPoint;
+                            Logger.Debug("          " + accessPoint.Name);
                         }
                         Logger.Debug("     Exit APs:");
-                        foreach (Guid att in d.ExitAccessPoints)
+                        foreach (Guid apGuid in area.ExitAccessPoints)
                         {
-                            AccessPoint cre = gtEngine.GetEntity(att) as AccessPoint;
-                            Logger.Debug("          " + cre.Name);
+                            AccessPoint accessPoint = gtEngine.GetEntity(apGuid) as AccessPoint;
+                            Logger.Debug("          " + accessPoint.Name);
                         }
                     }
                     else if (entity.EntityType == EntityType.AccessRule)
@@ -609,16 +609,16 @@ namespace LanviTix
                         AccessRule ar = entity as AccessRule;
                         Logger.Debug("      " + ar.Name);
                         Logger.Debug("     Members:");
-                        foreach (Guid mar in ar.Members)
+                        foreach (Guid memberGuid in ar.Members)
                         {
-                            Entity e = gtEngine.GetEntity(mar);
-                            Logger.Debug(string.Format("          {0}: {1}", e.EntityType, e.Guid));
+                            Entity member = gtEngine.GetEntity(memberGuid);
+                            Logger.Debug(string.Format("          {0}: {1}", member.EntityType, member.Guid));
                         }
                         Logger.Debug("     AccessPoints:");
-                        foreach (Guid mar in ar.RelatedAccessPoints)
+                        foreach (Guid apGuid in ar.RelatedAccessPoints)
                         {
-                            AccessPoint e = gtEngine.GetEntity(mar) as AccessPoint;
-                            Logger.Debug("          " + e.Name);
+                            AccessPoint accessPoint = gtEngine.GetEntity(apGuid) as AccessPoint;
+                            Logger.Debug("          " + accessPoint.Name);
                         }
                     }
                     else if (entity.EntityType == EntityType.CardholderGroup)
@@ -626,16 +626,16 @@ namespace LanviTix
                         CardholderGroup g = entity as CardholderGroup;
                         Logger.Debug("      " + g.Name);
                         Logger.Debug("     AccessRules:");
-                        foreach (Guid s in g.AccessRules)
+                        foreach (Guid ruleGuid in g.AccessRules)
                         {
-                            AccessRule cre = gtEngine.GetEntity(s) as AccessRule;
-                            Logger.Debug("          " + cre.Name);
+                            AccessRule rule = gtEngine.GetEntity(ruleGuid) as AccessRule;
+                            Logger.Debug("          " + rule.Name);
                         }
                         Logger.Debug("     Members (not used):");
-                        foreach (Guid s in g.Members)
+                        foreach (Guid memberGuid in g.Members)
                         {
-                            Entity e = gtEngine.GetEntity(s);
-                            Logger.Debug(string.Format("          {0}: {1}", e.EntityType, e.Guid));
+                            Entity member = gtEngine.GetEntity(memberGuid);
+                            Logger.Debug(string.Format("          {0}: {1}", member.EntityType, member.Guid));
                         }
                     }
                 }
