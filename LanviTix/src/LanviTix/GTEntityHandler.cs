@@ -675,8 +675,7 @@ namespace LanviTix
                     // Tell the z9 about the single shared dev of type aeg gateway with unid=1
                     controllerUnid = SingletonControllerUnid;
                     Logger.Info("Adding singleton controller, controllerUnid=" + controllerUnid);
-                    Dev r = gt2z9.MakeControllerCreate(controllerUnid, controllerName, z9Ip, controllerPort, "99.99.99.99.99.99", controllerModel);
-                    dbChange.Dev.Add(r);
+                    dbChange.Dev.Add(gt2z9.MakeControllerCreate(controllerUnid, controllerName, z9Ip, controllerPort, "99.99.99.99.99.99", controllerModel));
                 }
             }
 
@@ -1406,8 +1405,7 @@ namespace LanviTix
                 Logger.Warn("Custom field, isRenrara, not available to check doors!");
                 return false;
             }
-            var renraraDoor = CustomFieldService.GetValue<bool>(FieldIsRenrara, doorGuid);
-            return renraraDoor;
+            return CustomFieldService.GetValue<bool>(FieldIsRenrara, doorGuid);
         }
 
         public bool IsRenrara(AccessPoint ap)
@@ -1442,8 +1440,7 @@ namespace LanviTix
                 Logger.Warn("IsRenrara: FieldRenraraCred is null");
                 return false;
             }
-            var renraraCred = CustomFieldService.GetValue<bool>(FieldRenraraCred, c.Guid);
-            return renraraCred;
+            return CustomFieldService.GetValue<bool>(FieldRenraraCred, c.Guid);
         }
 
         public ISet<Door> GetAllOwnedDoors()

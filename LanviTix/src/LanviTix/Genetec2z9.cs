@@ -280,9 +280,8 @@ namespace LanviTix
             
             // Every CredHolder should be bound to "All Cardholders"
             {
-                Guid allCHGuid = SystemGUIDs.CardholderGroup_AllCardholders;
                 ValvoNia.CredHolderPrivBinding cardholderPrivBinding = new ValvoNia.CredHolderPrivBinding();
-                cardholderPrivBinding.PrivUnid = Guid2Unid(allCHGuid);
+                cardholderPrivBinding.PrivUnid = Guid2Unid(SystemGUIDs.CardholderGroup_AllCardholders);
                 credHolder.PrivBindings.Add(cardholderPrivBinding);
                 if (Logger.IsDebugEnabled)
                 {
