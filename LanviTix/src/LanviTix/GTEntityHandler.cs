@@ -1486,12 +1486,12 @@ namespace LanviTix
             // Messages to list all EnumerateEventTypeToClass, needed for Genetec2z9.MapEvent
 
             Logger.Info(string.Format("EnumerateEventTypeToClass, guid={0}", testUnit));
-            foreach (EventType et in Enum.GetValues(typeof(EventType)).Cast<EventType>())
+            foreach (EventType et in Enum.GetValues(typeof(EventType)))
             {
                 string testResult = "-----";
                 try
                 {
-                    Genetec.Sdk.Events.Event e = (Genetec.Sdk.Events.Event)am.BuildEvent(et, testUnit);
+                    Genetec.Sdk.Events.Event e = am.BuildEvent(et, testUnit);
                     if (e != null)
                     {
                         testResult = e.GetType().Name;

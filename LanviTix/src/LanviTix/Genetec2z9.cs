@@ -482,8 +482,7 @@ namespace LanviTix
 
                 // Genetec   Credential format       -->      Z9   DataLayout (see CommonDataLayouts.ForDataFormatUnid()) (BigInteger)
 
-                WiegandCredentialFormat wf = f as WiegandCredentialFormat;
-                credTemplate.Name = wf.Name;
+                credTemplate.Name = f.Name;
 
                 return credTemplate;
             }
@@ -540,7 +539,6 @@ namespace LanviTix
             ValvoNia.DataFormat dataFormat = null;
             if (f is WiegandCredentialFormat)
             {
-                WiegandCredentialFormat wf = f as WiegandCredentialFormat;
                 if (f is WiegandStandardCredentialFormat)
                 {
                     dataFormat = CommonDataFormats._26_BIT_WIEGAND_WITH_FACILITY_CODE();
@@ -577,7 +575,7 @@ namespace LanviTix
 
                 dataFormat.Unid = unid;
                 dataFormat.Uuid = f.FormatId.ToString();
-                dataFormat.Name = wf.Name;
+                dataFormat.Name = f.Name;
 
                 if (Logger.IsDebugEnabled)
                 {
@@ -605,13 +603,12 @@ namespace LanviTix
             // Only "manage" Wiegand card formats.
             if (f is WiegandCredentialFormat)
             {
-                WiegandCredentialFormat wf = f as WiegandCredentialFormat;
                 int unid = Guid2Unid(f.FormatId);
 
                 ValvoNia.DataLayout dataLayout = CommonDataLayouts.ForDataFormatUnid(unid);
                 dataLayout.Unid = unid;
                 dataLayout.Uuid = f.FormatId.ToString();
-                dataLayout.Name = wf.Name;
+                dataLayout.Name = f.Name;
 
                 if (Logger.IsDebugEnabled)
                 {
@@ -1067,7 +1064,7 @@ namespace LanviTix
                 Logger.Debug(string.Format("Evt [{0}]: {1} --> {2} on Door {3} (AccessPoint '{4}' {5})", evt.Unid, evt.EvtCode, eventType, ap.Door, ap.Name, ap.Guid));
             }
 
-            return (Genetec.Sdk.Events.Event)gtEngine.ActionManager.BuildEvent(eventType, ap.Door);
+            return gtEngine.ActionManager.BuildEvent(eventType, ap.Door);
         }
 
         // Evt refs carry the Uuid the record was sent with; where it is missing, the unid is matched with Guid2Unid
