@@ -20,9 +20,9 @@ namespace PrileBex
         private static readonly ILog Logger = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
         private static readonly int DbPageSizeInRecords = 100;
 
-        public QueryProcessor(IEngine m_engine, DbManager dbManager)
+        public QueryProcessor(IEngine gtEngine, DbManager dbManager)
         {
-            this.GtEngine = m_engine;
+            this.GtEngine = gtEngine;
             this.DbManager = dbManager;
         }
 

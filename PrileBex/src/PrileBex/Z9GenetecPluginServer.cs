@@ -50,9 +50,9 @@ namespace PrileBex
             {
                 var baseDir = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetAssembly(typeof(Z9GenetecPluginServer)).Location);
                 var logPath = System.IO.Path.Combine(baseDir, "Z9GenetecPluginServer.log");
-                var DefaultLogLevelL = RegistryUtil.ReadBoolean(RegistryConstants.VERBOSE_LOG, false) ? log4net.Core.Level.Debug : DefaultLogLevel;
-                var DefaultLogLevelDemotedL = RegistryUtil.ReadBoolean(RegistryConstants.VERBOSE_LOG_COMM, false) ? log4net.Core.Level.Debug : DefaultLogLevelDemoted;
-                PRISALIN.Utilities.Log4netConfig.ConfigureWithRollingFileAppender(logPath, DefaultLogLevelL, DefaultLogLevelDemotedL);
+                var logLevel = RegistryUtil.ReadBoolean(RegistryConstants.VERBOSE_LOG, false) ? log4net.Core.Level.Debug : DefaultLogLevel;
+                var demotedLogLevel = RegistryUtil.ReadBoolean(RegistryConstants.VERBOSE_LOG_COMM, false) ? log4net.Core.Level.Debug : DefaultLogLevelDemoted;
+                PRISALIN.Utilities.Log4netConfig.ConfigureWithRollingFileAppender(logPath, logLevel, demotedLogLevel);
             }
             catch (Exception ex)
             {
@@ -161,10 +161,10 @@ namespace PrileBex
             {
                 try
                 {
-                    var DefaultLogLevelL = RegistryUtil.ReadBoolean(RegistryConstants.VERBOSE_LOG, false) ? log4net.Core.Level.Debug : DefaultLogLevel;
-                    var DefaultLogLevelDemotedL = RegistryUtil.ReadBoolean(RegistryConstants.VERBOSE_LOG_COMM, false) ? log4net.Core.Level.Debug : DefaultLogLevelDemoted;
-                    Logger.Info($"Setting new log levels: {DefaultLogLevelL}, {DefaultLogLevelDemotedL}");
-                    Log4netConfig.SetLevels(DefaultLogLevelL, DefaultLogLevelDemotedL);
+                    var logLevel = RegistryUtil.ReadBoolean(RegistryConstants.VERBOSE_LOG, false) ? log4net.Core.Level.Debug : DefaultLogLevel;
+                    var demotedLogLevel = RegistryUtil.ReadBoolean(RegistryConstants.VERBOSE_LOG_COMM, false) ? log4net.Core.Level.Debug : DefaultLogLevelDemoted;
+                    Logger.Info($"Setting new log levels: {logLevel}, {demotedLogLevel}");
+                    Log4netConfig.SetLevels(logLevel, demotedLogLevel);
                 }
                 catch (Exception ex)
                 {
