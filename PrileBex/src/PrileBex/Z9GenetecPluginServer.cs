@@ -64,8 +64,7 @@ namespace PrileBex
             Logger.Info(new string('-', 80));
             Logger.Info("version " + System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString());
 
-            var serverDesriptor = new ServerDescriptor();
-            Logger.Info(string.Format("Plugin GUID from descriptor: {0}", serverDesriptor.PluginGuid));
+            Logger.Info(string.Format("Plugin GUID from descriptor: {0}", new ServerDescriptor().PluginGuid));
 
             if (loggingErrorStr != null)
             {
