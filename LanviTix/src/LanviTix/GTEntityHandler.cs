@@ -1189,6 +1189,11 @@ namespace LanviTix
             CredTemplate z9TemplateFormat = null;
             DataFormat z9DataFormat = null;
             DataLayout z9DataLayout = null;
+            if (c.Format == null)
+            {
+                Logger.Info("AddOrModCredentialFormat: Credential has no Format: " + c.Guid);
+                return;
+            }
             if (c.Type != CredentialType.Card) // no device cards
             {
                 Logger.Debug("AddOrModCredentialFormat: Credential type not a card: " + c.Guid);
@@ -1199,11 +1204,6 @@ namespace LanviTix
             }
             else
             {
-                if (c.Format == null)
-                {
-                    Logger.Info("AddOrModCredentialFormat: Credential has no Format: " + c.Guid);
-                    return;
-                }
                 try
                 {
                     z9TemplateFormat = gt2z9.MakeCredTemplateUpdate(c.Format);
@@ -1234,11 +1234,6 @@ namespace LanviTix
                             + c.Format.Name + "' " + c.Format.UniqueId + " " + c.Format.FormatId + ": " + e);
                     }
                 }
-            }
-            if (c.Format == null)
-            {
-                Logger.Info("AddOrModCredentialFormat: Credential has no Format: " + c.Guid);
-                return;
             }
             int f = Genetec2z9.Guid2Unid(c.Format.FormatId);
             if (z9TemplateFormat != null)
