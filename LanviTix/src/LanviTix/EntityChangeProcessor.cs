@@ -96,7 +96,7 @@ namespace LanviTix {
                 Logger.Info("EntityChangeProcessor started");
                 GTEntityHandler.EntityTypeFilter entityTypeFilter = new GTEntityHandler.EntityTypeFilter(valueForAll: true);
 
-                bool processItem = true;
+                bool processItem;
                 while (!isStopping) {
                     lock (processingLock) {
                         processItem = isProcessingEnabled;
