@@ -93,6 +93,7 @@ namespace Tests.PRISALIN
             Assert.Single(doors, d => d.DevUse == DevUse.DoorExit);
             Assert.All(doors, d => Assert.True(d.ExtDoor.DoorConfig.DefaultDoorMode.AllowCard));
             Assert.All(change.Dev.Where(d => d.DevType == DevType.Sensor), d => Assert.NotNull(d.ExtSensor.SensorConfig));
+            Assert.Equal(DevType.Actuator, DevModAuto.GetDevType(DevMod.ActuatorBacnetMultiStateOutput));
 
             Policy policy = CommonPolicies.DOOR_FORCED_ALARM(doors[0], change.Dev.First(d => d.DevUse == DevUse.ActuatorDoorStrike));
             Assert.Equal(DevAspect.DoorForced, policy.Conditions[0].ExtDevAspectStatePolicyCondition.DevAspect);

@@ -624,8 +624,8 @@ namespace PRISALIN.Protobuf
                 case DevMod.ActuatorBacnetAnalogValue:
                 case DevMod.ActuatorBacnetBinaryOutput:
                 case DevMod.ActuatorBacnetBinaryValue:
-                    return DevType.Actuator;
                 case DevMod.ActuatorBacnetMultiStateOutput:
+                    return DevType.Actuator;
                 case DevMod.SensorBacnetLifeSafetyPoint:
                 case DevMod.SensorBacnetLifeSafetyZone:
                     return DevType.Sensor;
