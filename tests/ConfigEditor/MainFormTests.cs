@@ -152,6 +152,7 @@ namespace Tests.ConfigEditor
             Assert.Equal("1", ru.Read(C.RELOAD_SETTINGS, null));
             Assert.Equal("old", ru.Read(C.GENETEC, C.HOST_ADDRESS, null));
             Assert.Null(ru.Read(C.GENETEC, C.USER_NAME, null));
+            Assert.Equal(-1, ru.ReadQWord(C.GENETEC, C.USER_NAME));
             Assert.Equal(new[] { "The plugin will reset immediately, if running." }, boxes);
         }
 

@@ -158,7 +158,7 @@ namespace PRISALIN.Utilities
             long returnVal = -1;
             if (Key != null) {
                 try {
-                    returnVal = Convert.ToInt64(Key.GetValue(KeyName));
+                    returnVal = Convert.ToInt64(Key.GetValue(KeyName, returnVal));
                 } catch (Exception) { }
             }
             return returnVal;
