@@ -82,6 +82,8 @@ namespace Tests.Driver
             var stale = new DbChange();
             stale.Cred.Add(new Cred { Unid = 77, Uuid = Guid.NewGuid().ToString() });
             _bridge.Store.Apply(stale, new DbChangeResp());
+            _door.RelockOnClose = true;
+            _door.RelockDelayInSeconds = 2;
 
             StartDriver("secret");
             WaitUntil(() => Records().Cred.Any(c => c.Uuid == _card.Guid.ToString()), "the credential on the bridge");
@@ -92,6 +94,8 @@ namespace Tests.Driver
             Dev door = records.Dev.Single(d => d.Uuid == _entry.Guid.ToString());
             Assert.Equal(controller.Unid, door.PhysicalParentUnid);
             Assert.Equal(DevMod.DoorRenraraBlue, door.DevMod);
+            Assert.Equal(DoorStrikeReleaseMode.OnClose, door.ExtDoor.DoorConfig.StrikeReleaseMode);
+            Assert.Equal(2000, door.ExtDoor.DoorConfig.MinStrikeTime);
             Sched sched = records.Sched.Single(s => s.Uuid == _schedule.Guid.ToString());
             Priv priv = records.Priv.Single(p => p.Uuid == _rule.Guid.ToString());
             DoorAccessPrivElement element = priv.ExtDoorAccessPriv.Elements.Single();

@@ -106,7 +106,7 @@ namespace LanviTix
             // Genetec   RelockDelayInSeconds                                 <--     Z9   MinStrikeTime
             doorConfig.StrikeTime = System.Convert.ToInt32(gtDoor.StandardGrantTimeInSeconds * 1000);
             doorConfig.ExtendedStrikeTime = System.Convert.ToInt32(gtDoor.ExtendedGrantTimeInSeconds * 1000);
-            if (gtDoor.RelockOnClose)
+            if (!gtDoor.RelockOnClose)
             {
                 doorConfig.StrikeReleaseMode = DoorStrikeReleaseMode.EndOfStrikeTime;
             }
