@@ -84,6 +84,8 @@ namespace Tests.Driver
             _bridge.Store.Apply(stale, new DbChangeResp());
             _door.RelockOnClose = true;
             _door.RelockDelayInSeconds = 2;
+            // a card that is not the bridge's, in the same format as Alice's card
+            SecurityCenter.Put(new Credential { Name = "Alice's old card", Type = CredentialType.Card, Format = new WiegandStandardCredentialFormat(12, 3457), CardholderGuid = _alice.Guid });
 
             StartDriver("secret");
             WaitUntil(() => Records().Cred.Any(c => c.Uuid == _card.Guid.ToString()), "the credential on the bridge");
@@ -96,6 +98,7 @@ namespace Tests.Driver
             Assert.Equal(DevMod.DoorRenraraBlue, door.DevMod);
             Assert.Equal(DoorStrikeReleaseMode.OnClose, door.ExtDoor.DoorConfig.StrikeReleaseMode);
             Assert.Equal(2000, door.ExtDoor.DoorConfig.MinStrikeTime);
+            Assert.DoesNotContain("delete (absent) " + records.Cred.Single().CredTemplateUnid, BridgeOutput());
             Sched sched = records.Sched.Single(s => s.Uuid == _schedule.Guid.ToString());
             Priv priv = records.Priv.Single(p => p.Uuid == _rule.Guid.ToString());
             DoorAccessPrivElement element = priv.ExtDoorAccessPriv.Elements.Single();

@@ -1244,11 +1244,12 @@ namespace LanviTix
                         + c.Format.Name + "' "
                         + c.Format.UniqueId + " " + c.Format.FormatId);
                     dbChange.CredTemplate.Add(z9TemplateFormat);
+                    dbChange.CredTemplateDelete.Remove(f);
                 }
             }
             else
             {
-                if (!ValvoNiaProtoUtil.FindDeleteInDbChange_CredTemplate(dbChange, f))
+                if (!ValvoNiaProtoUtil.FindDeleteInDbChange_CredTemplate(dbChange, f) && !ValvoNiaProtoUtil.FindInDbChange(dbChange, f, out CredTemplate _))
                 {
                     Logger.Info(string.Format("dbChange.CredTemplateDelete.Add: {0}", f));
                     dbChange.CredTemplateDelete.Add(f);
@@ -1263,11 +1264,12 @@ namespace LanviTix
                         + c.Format.Name + "' "
                         + c.Format.UniqueId + " " + c.Format.FormatId);
                     dbChange.DataFormat.Add(z9DataFormat);
+                    dbChange.DataFormatDelete.Remove(f);
                 }
             }
             else
             {
-                if (!ValvoNiaProtoUtil.FindDeleteInDbChange_DataFormat(dbChange, f))
+                if (!ValvoNiaProtoUtil.FindDeleteInDbChange_DataFormat(dbChange, f) && !ValvoNiaProtoUtil.FindInDbChange(dbChange, f, out DataFormat _))
                 {
                     Logger.Info(string.Format("dbChange.DataFormatDelete.Add: {0}", f));
                     dbChange.DataFormatDelete.Add(f);
@@ -1282,11 +1284,12 @@ namespace LanviTix
                         + c.Format.Name + "' "
                         + c.Format.UniqueId + " " + c.Format.FormatId);
                     dbChange.DataLayout.Add(z9DataLayout);
+                    dbChange.DataLayoutDelete.Remove(f);
                 }
             }
             else
             {
-                if (!ValvoNiaProtoUtil.FindDeleteInDbChange_DataLayout(dbChange, f))
+                if (!ValvoNiaProtoUtil.FindDeleteInDbChange_DataLayout(dbChange, f) && !ValvoNiaProtoUtil.FindInDbChange(dbChange, f, out DataLayout _))
                 {
                     Logger.Info(string.Format("dbChange.DataLayoutDelete.Add: {0}", f));
                     dbChange.DataLayoutDelete.Add(f);
